@@ -1,0 +1,863 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
+using System.Drawing;
+using System.Windows.Forms;
+using System.ComponentModel;
+using MSComctlLib;
+namespace AxMSComctlLib
+{
+	[DesignTimeVisible(true), AxHost.ClsidAttribute("{66833fe6-8583-11d1-b16a-00c0f0283628}"), DefaultEvent("ButtonClick")]public class AxToolbar : AxHost
+	{
+		
+		private MSComctlLib.IToolbar ocx;
+		
+		private AxToolbarEventMulticaster eventMulticaster;
+		
+		private AxHost.ConnectionPointCookie cookie;
+		
+	public AxToolbar() : base("66833fe6-8583-11d1-b16a-00c0f0283628")
+		{
+			SetAboutBoxDelegate(new AboutBoxDelegate(AboutBox));
+		}
+		
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(- 520)]public virtual MSComctlLib.AppearanceConstants Appearance
+		{
+			get
+			{
+				if (ocx == null)
+				{
+					throw new AxHost.InvalidActiveXStateException("Appearance", AxHost.ActiveXInvokeKind.PropertyGet);
+				}
+				return ocx.Appearance;
+			}
+			set
+			{
+				if (ocx == null)
+				{
+					throw new AxHost.InvalidActiveXStateException("Appearance", AxHost.ActiveXInvokeKind.PropertySet);
+				}
+				ocx.Appearance = value;
+			}
+		}
+		
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(2)]public virtual bool AllowCustomize
+		{
+			get
+			{
+				if (ocx == null)
+				{
+					throw new AxHost.InvalidActiveXStateException("AllowCustomize", AxHost.ActiveXInvokeKind.PropertyGet);
+				}
+				return ocx.AllowCustomize;
+			}
+			set
+			{
+				if (ocx == null)
+				{
+					throw new AxHost.InvalidActiveXStateException("AllowCustomize", AxHost.ActiveXInvokeKind.PropertySet);
+				}
+				ocx.AllowCustomize = value;
+			}
+		}
+		
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(3), Browsable(false)]public virtual MSComctlLib.Buttons Buttons
+		{
+			get
+			{
+				if (ocx == null)
+				{
+					throw new AxHost.InvalidActiveXStateException("Buttons", AxHost.ActiveXInvokeKind.PropertyGet);
+				}
+				return ocx.Buttons;
+			}
+			set
+			{
+				if (ocx == null)
+				{
+					throw new AxHost.InvalidActiveXStateException("Buttons", AxHost.ActiveXInvokeKind.PropertySet);
+				}
+				ocx.Buttons = value;
+			}
+		}
+		
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(15), Browsable(false)]public virtual MSComctlLib.Controls CtlControls
+		{
+			get
+			{
+				if (ocx == null)
+				{
+					throw new AxHost.InvalidActiveXStateException("CtlControls", AxHost.ActiveXInvokeKind.PropertyGet);
+				}
+				return ocx.Controls;
+			}
+		}
+		
+		[Browsable(true), DispId(- 514), Bindable(true), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]public override bool Enabled
+		{
+			get
+			{
+				if (ocx != null && PropsValid())
+				{
+					return ocx.Enabled;
+				}
+				return base.Enabled;
+			}
+			set
+			{
+				base.Enabled = value;
+				if (ocx != null)
+				{
+					ocx.Enabled = value;
+				}
+			}
+		}
+		
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(- 515), Browsable(false)][ComAliasName("System.Int32")]public virtual int hWnd
+		{
+			get
+			{
+				if (ocx == null)
+				{
+					throw new AxHost.InvalidActiveXStateException("hWnd", AxHost.ActiveXInvokeKind.PropertyGet);
+				}
+				return ocx.hWnd;
+			}
+			set
+			{
+				if (ocx == null)
+				{
+					throw new AxHost.InvalidActiveXStateException("hWnd", AxHost.ActiveXInvokeKind.PropertySet);
+				}
+				ocx.hWnd = value;
+			}
+		}
+		
+	[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(4), ComAliasName("stdole.IPictureDisp")]public virtual System.Drawing.Image MouseIcon
+		{
+			get
+			{
+				if (ocx == null)
+				{
+					throw new AxHost.InvalidActiveXStateException("MouseIcon", AxHost.ActiveXInvokeKind.PropertyGet);
+				}
+				return AxHost.GetPictureFromIPicture(ocx.MouseIcon);
+			}
+			set
+			{
+				if (ocx == null)
+				{
+					throw new AxHost.InvalidActiveXStateException("MouseIcon", AxHost.ActiveXInvokeKind.PropertySet);
+				}
+				ocx.MouseIcon = (stdole.IPictureDisp) AxHost.GetIPictureFromPicture(value);
+			}
+		}
+		
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(1)]public virtual MSComctlLib.MousePointerConstants MousePointer
+		{
+			get
+			{
+				if (ocx == null)
+				{
+					throw new AxHost.InvalidActiveXStateException("MousePointer", AxHost.ActiveXInvokeKind.PropertyGet);
+				}
+				return ocx.MousePointer;
+			}
+			set
+			{
+				if (ocx == null)
+				{
+					throw new AxHost.InvalidActiveXStateException("MousePointer", AxHost.ActiveXInvokeKind.PropertySet);
+				}
+				ocx.MousePointer = value;
+			}
+		}
+		
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(5)]public virtual object ImageList
+		{
+			get
+			{
+				if (ocx == null)
+				{
+					throw new AxHost.InvalidActiveXStateException("ImageList", AxHost.ActiveXInvokeKind.PropertyGet);
+				}
+				return ocx.ImageList;
+			}
+			set
+			{
+				if (ocx == null)
+				{
+					throw new AxHost.InvalidActiveXStateException("ImageList", AxHost.ActiveXInvokeKind.PropertySet);
+				}
+				ocx.ImageList = value;
+			}
+		}
+		
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(6)]public virtual bool ShowTips
+		{
+			get
+			{
+				if (ocx == null)
+				{
+					throw new AxHost.InvalidActiveXStateException("ShowTips", AxHost.ActiveXInvokeKind.PropertyGet);
+				}
+				return ocx.ShowTips;
+			}
+			set
+			{
+				if (ocx == null)
+				{
+					throw new AxHost.InvalidActiveXStateException("ShowTips", AxHost.ActiveXInvokeKind.PropertySet);
+				}
+				ocx.ShowTips = value;
+			}
+		}
+		
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(- 504), Bindable(true)]public virtual MSComctlLib.BorderStyleConstants BorderStyle
+		{
+			get
+			{
+				if (ocx == null)
+				{
+					throw new AxHost.InvalidActiveXStateException("BorderStyle", AxHost.ActiveXInvokeKind.PropertyGet);
+				}
+				return ocx.BorderStyle;
+			}
+			set
+			{
+				if (ocx == null)
+				{
+					throw new AxHost.InvalidActiveXStateException("BorderStyle", AxHost.ActiveXInvokeKind.PropertySet);
+				}
+				ocx.BorderStyle = value;
+			}
+		}
+		
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(7)]public virtual bool Wrappable
+		{
+			get
+			{
+				if (ocx == null)
+				{
+					throw new AxHost.InvalidActiveXStateException("Wrappable", AxHost.ActiveXInvokeKind.PropertyGet);
+				}
+				return ocx.Wrappable;
+			}
+			set
+			{
+				if (ocx == null)
+				{
+					throw new AxHost.InvalidActiveXStateException("Wrappable", AxHost.ActiveXInvokeKind.PropertySet);
+				}
+				ocx.Wrappable = value;
+			}
+		}
+		
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(8)]public virtual float ButtonHeight
+		{
+			get
+			{
+				if (ocx == null)
+				{
+					throw new AxHost.InvalidActiveXStateException("ButtonHeight", AxHost.ActiveXInvokeKind.PropertyGet);
+				}
+				return ocx.ButtonHeight;
+			}
+			set
+			{
+				if (ocx == null)
+				{
+					throw new AxHost.InvalidActiveXStateException("ButtonHeight", AxHost.ActiveXInvokeKind.PropertySet);
+				}
+				ocx.ButtonHeight = value;
+			}
+		}
+		
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(9)]public virtual float ButtonWidth
+		{
+			get
+			{
+				if (ocx == null)
+				{
+					throw new AxHost.InvalidActiveXStateException("ButtonWidth", AxHost.ActiveXInvokeKind.PropertyGet);
+				}
+				return ocx.ButtonWidth;
+			}
+			set
+			{
+				if (ocx == null)
+				{
+					throw new AxHost.InvalidActiveXStateException("ButtonWidth", AxHost.ActiveXInvokeKind.PropertySet);
+				}
+				ocx.ButtonWidth = value;
+			}
+		}
+		
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(13)]public virtual int HelpContextID
+		{
+			get
+			{
+				if (ocx == null)
+				{
+					throw new AxHost.InvalidActiveXStateException("HelpContextID", AxHost.ActiveXInvokeKind.PropertyGet);
+				}
+				return ocx.HelpContextID;
+			}
+			set
+			{
+				if (ocx == null)
+				{
+					throw new AxHost.InvalidActiveXStateException("HelpContextID", AxHost.ActiveXInvokeKind.PropertySet);
+				}
+				ocx.HelpContextID = value;
+			}
+		}
+		
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(14)]public virtual string HelpFile
+		{
+			get
+			{
+				if (ocx == null)
+				{
+					throw new AxHost.InvalidActiveXStateException("HelpFile", AxHost.ActiveXInvokeKind.PropertyGet);
+				}
+				return ocx.HelpFile;
+			}
+			set
+			{
+				if (ocx == null)
+				{
+					throw new AxHost.InvalidActiveXStateException("HelpFile", AxHost.ActiveXInvokeKind.PropertySet);
+				}
+				ocx.HelpFile = value;
+			}
+		}
+		
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(1551)]public virtual MSComctlLib.OLEDropConstants OLEDropMode
+		{
+			get
+			{
+				if (ocx == null)
+				{
+					throw new AxHost.InvalidActiveXStateException("OLEDropMode", AxHost.ActiveXInvokeKind.PropertyGet);
+				}
+				return ocx.OLEDropMode;
+			}
+			set
+			{
+				if (ocx == null)
+				{
+					throw new AxHost.InvalidActiveXStateException("OLEDropMode", AxHost.ActiveXInvokeKind.PropertySet);
+				}
+				ocx.OLEDropMode = value;
+			}
+		}
+		
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(17)]public virtual object DisabledImageList
+		{
+			get
+			{
+				if (ocx == null)
+				{
+					throw new AxHost.InvalidActiveXStateException("DisabledImageList", AxHost.ActiveXInvokeKind.PropertyGet);
+				}
+				return ocx.DisabledImageList;
+			}
+			set
+			{
+				if (ocx == null)
+				{
+					throw new AxHost.InvalidActiveXStateException("DisabledImageList", AxHost.ActiveXInvokeKind.PropertySet);
+				}
+				ocx.DisabledImageList = value;
+			}
+		}
+		
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(18)]public virtual object HotImageList
+		{
+			get
+			{
+				if (ocx == null)
+				{
+					throw new AxHost.InvalidActiveXStateException("HotImageList", AxHost.ActiveXInvokeKind.PropertyGet);
+				}
+				return ocx.HotImageList;
+			}
+			set
+			{
+				if (ocx == null)
+				{
+					throw new AxHost.InvalidActiveXStateException("HotImageList", AxHost.ActiveXInvokeKind.PropertySet);
+				}
+				ocx.HotImageList = value;
+			}
+		}
+		
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(16)]public virtual MSComctlLib.ToolbarStyleConstants Style
+		{
+			get
+			{
+				if (ocx == null)
+				{
+					throw new AxHost.InvalidActiveXStateException("Style", AxHost.ActiveXInvokeKind.PropertyGet);
+				}
+				return ocx.Style;
+			}
+			set
+			{
+				if (ocx == null)
+				{
+					throw new AxHost.InvalidActiveXStateException("Style", AxHost.ActiveXInvokeKind.PropertySet);
+				}
+				ocx.Style = value;
+			}
+		}
+		
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(19)]public virtual MSComctlLib.ToolbarTextAlignConstants TextAlignment
+		{
+			get
+			{
+				if (ocx == null)
+				{
+					throw new AxHost.InvalidActiveXStateException("TextAlignment", AxHost.ActiveXInvokeKind.PropertyGet);
+				}
+				return ocx.TextAlignment;
+			}
+			set
+			{
+				if (ocx == null)
+				{
+					throw new AxHost.InvalidActiveXStateException("TextAlignment", AxHost.ActiveXInvokeKind.PropertySet);
+				}
+				ocx.TextAlignment = value;
+			}
+		}
+		private IToolbarEvents_ButtonDropDownEventHandler IToolbarEvents_ButtonDropDownEvent;
+	    public event IToolbarEvents_ButtonDropDownEventHandler ButtonDropDown
+	    {
+	        [MethodImpl(MethodImplOptions.Synchronized)]
+	        add
+	        {
+	            IToolbarEvents_ButtonDropDownEvent = (IToolbarEvents_ButtonDropDownEventHandler)Delegate.Combine(IToolbarEvents_ButtonDropDownEvent, value);
+	        }
+	        [MethodImpl(MethodImplOptions.Synchronized)]
+	        remove
+	        {
+	            IToolbarEvents_ButtonDropDownEvent = (IToolbarEvents_ButtonDropDownEventHandler)Delegate.Remove(IToolbarEvents_ButtonDropDownEvent, value);
+	        }
+	    }
+	private IToolbarEvents_ButtonMenuClickEventHandler IToolbarEvents_ButtonMenuClickEvent;
+	    public event IToolbarEvents_ButtonMenuClickEventHandler ButtonMenuClick
+	    {
+	        [MethodImpl(MethodImplOptions.Synchronized)]
+	        add
+	        {
+	            IToolbarEvents_ButtonMenuClickEvent = (IToolbarEvents_ButtonMenuClickEventHandler)Delegate.Combine(IToolbarEvents_ButtonMenuClickEvent, value);
+	        }
+	        [MethodImpl(MethodImplOptions.Synchronized)]
+	        remove
+	        {
+	            IToolbarEvents_ButtonMenuClickEvent = (IToolbarEvents_ButtonMenuClickEventHandler)Delegate.Remove(IToolbarEvents_ButtonMenuClickEvent, value);
+	        }
+	    }
+	private IToolbarEvents_OLEDragDropEventHandler IToolbarEvents_OLEDragDropEvent;
+	    public event IToolbarEvents_OLEDragDropEventHandler OLEDragDrop
+	    {
+	        [MethodImpl(MethodImplOptions.Synchronized)]
+	        add
+	        {
+	            IToolbarEvents_OLEDragDropEvent = (IToolbarEvents_OLEDragDropEventHandler)Delegate.Combine(IToolbarEvents_OLEDragDropEvent, value);
+	        }
+	        [MethodImpl(MethodImplOptions.Synchronized)]
+	        remove
+	        {
+	            IToolbarEvents_OLEDragDropEvent = (IToolbarEvents_OLEDragDropEventHandler)Delegate.Remove(IToolbarEvents_OLEDragDropEvent, value);
+	        }
+	    }
+	private IToolbarEvents_OLEDragOverEventHandler IToolbarEvents_OLEDragOverEvent;
+	    public event IToolbarEvents_OLEDragOverEventHandler OLEDragOver
+	    {
+	        [MethodImpl(MethodImplOptions.Synchronized)]
+	        add
+	        {
+	            IToolbarEvents_OLEDragOverEvent = (IToolbarEvents_OLEDragOverEventHandler)Delegate.Combine(IToolbarEvents_OLEDragOverEvent, value);
+	        }
+	        [MethodImpl(MethodImplOptions.Synchronized)]
+	        remove
+	        {
+	            IToolbarEvents_OLEDragOverEvent = (IToolbarEvents_OLEDragOverEventHandler)Delegate.Remove(IToolbarEvents_OLEDragOverEvent, value);
+	        }
+	    }
+	private IToolbarEvents_OLECompleteDragEventHandler IToolbarEvents_OLECompleteDragEvent;
+	    public event IToolbarEvents_OLECompleteDragEventHandler OLECompleteDrag
+	    {
+	        [MethodImpl(MethodImplOptions.Synchronized)]
+	        add
+	        {
+	            IToolbarEvents_OLECompleteDragEvent = (IToolbarEvents_OLECompleteDragEventHandler)Delegate.Combine(IToolbarEvents_OLECompleteDragEvent, value);
+	        }
+	        [MethodImpl(MethodImplOptions.Synchronized)]
+	        remove
+	        {
+	            IToolbarEvents_OLECompleteDragEvent = (IToolbarEvents_OLECompleteDragEventHandler)Delegate.Remove(IToolbarEvents_OLECompleteDragEvent, value);
+	        }
+	    }
+	private IToolbarEvents_OLESetDataEventHandler IToolbarEvents_OLESetDataEvent;
+	    public event IToolbarEvents_OLESetDataEventHandler OLESetData
+	    {
+	        [MethodImpl(MethodImplOptions.Synchronized)]
+	        add
+	        {
+	            IToolbarEvents_OLESetDataEvent = (IToolbarEvents_OLESetDataEventHandler)Delegate.Combine(IToolbarEvents_OLESetDataEvent, value);
+	        }
+	        [MethodImpl(MethodImplOptions.Synchronized)]
+	        remove
+	        {
+	            IToolbarEvents_OLESetDataEvent = (IToolbarEvents_OLESetDataEventHandler)Delegate.Remove(IToolbarEvents_OLESetDataEvent, value);
+	        }
+	    }
+	private IToolbarEvents_OLEGiveFeedbackEventHandler IToolbarEvents_OLEGiveFeedbackEvent;
+	    public event IToolbarEvents_OLEGiveFeedbackEventHandler OLEGiveFeedback
+	    {
+	        [MethodImpl(MethodImplOptions.Synchronized)]
+	        add
+	        {
+	            IToolbarEvents_OLEGiveFeedbackEvent = (IToolbarEvents_OLEGiveFeedbackEventHandler)Delegate.Combine(IToolbarEvents_OLEGiveFeedbackEvent, value);
+	        }
+	        [MethodImpl(MethodImplOptions.Synchronized)]
+	        remove
+	        {
+	            IToolbarEvents_OLEGiveFeedbackEvent = (IToolbarEvents_OLEGiveFeedbackEventHandler)Delegate.Remove(IToolbarEvents_OLEGiveFeedbackEvent, value);
+	        }
+	    }
+	private IToolbarEvents_OLEStartDragEventHandler IToolbarEvents_OLEStartDragEvent;
+	    public event IToolbarEvents_OLEStartDragEventHandler OLEStartDrag
+	    {
+	        [MethodImpl(MethodImplOptions.Synchronized)]
+	        add
+	        {
+	            IToolbarEvents_OLEStartDragEvent = (IToolbarEvents_OLEStartDragEventHandler)Delegate.Combine(IToolbarEvents_OLEStartDragEvent, value);
+	        }
+	        [MethodImpl(MethodImplOptions.Synchronized)]
+	        remove
+	        {
+	            IToolbarEvents_OLEStartDragEvent = (IToolbarEvents_OLEStartDragEventHandler)Delegate.Remove(IToolbarEvents_OLEStartDragEvent, value);
+	        }
+	    }
+	private EventHandler EventHandlerEvent;
+	    public event EventHandler DblClick
+	    {
+	        [MethodImpl(MethodImplOptions.Synchronized)]
+	        add
+	        {
+	            EventHandlerEvent = (EventHandler)Delegate.Combine(EventHandlerEvent, value);
+	        }
+	        [MethodImpl(MethodImplOptions.Synchronized)]
+	        remove
+	        {
+	            EventHandlerEvent = (EventHandler)Delegate.Remove(EventHandlerEvent, value);
+	        }
+	    }
+	private IToolbarEvents_MouseUpEventHandler IToolbarEvents_MouseUpEvent;
+	    public event IToolbarEvents_MouseUpEventHandler MouseUpEvent
+	    {
+	        [MethodImpl(MethodImplOptions.Synchronized)]
+	        add
+	        {
+	            IToolbarEvents_MouseUpEvent = (IToolbarEvents_MouseUpEventHandler)Delegate.Combine(IToolbarEvents_MouseUpEvent, value);
+	        }
+	        [MethodImpl(MethodImplOptions.Synchronized)]
+	        remove
+	        {
+	            IToolbarEvents_MouseUpEvent = (IToolbarEvents_MouseUpEventHandler)Delegate.Remove(IToolbarEvents_MouseUpEvent, value);
+	        }
+	    }
+	private IToolbarEvents_MouseMoveEventHandler IToolbarEvents_MouseMoveEvent;
+	    public event IToolbarEvents_MouseMoveEventHandler MouseMoveEvent
+	    {
+	        [MethodImpl(MethodImplOptions.Synchronized)]
+	        add
+	        {
+	            IToolbarEvents_MouseMoveEvent = (IToolbarEvents_MouseMoveEventHandler)Delegate.Combine(IToolbarEvents_MouseMoveEvent, value);
+	        }
+	        [MethodImpl(MethodImplOptions.Synchronized)]
+	        remove
+	        {
+	            IToolbarEvents_MouseMoveEvent = (IToolbarEvents_MouseMoveEventHandler)Delegate.Remove(IToolbarEvents_MouseMoveEvent, value);
+	        }
+	    }
+	private IToolbarEvents_MouseDownEventHandler IToolbarEvents_MouseDownEvent;
+	    public event IToolbarEvents_MouseDownEventHandler MouseDownEvent
+	    {
+	        [MethodImpl(MethodImplOptions.Synchronized)]
+	        add
+	        {
+	            IToolbarEvents_MouseDownEvent = (IToolbarEvents_MouseDownEventHandler)Delegate.Combine(IToolbarEvents_MouseDownEvent, value);
+	        }
+	        [MethodImpl(MethodImplOptions.Synchronized)]
+	        remove
+	        {
+	            IToolbarEvents_MouseDownEvent = (IToolbarEvents_MouseDownEventHandler)Delegate.Remove(IToolbarEvents_MouseDownEvent, value);
+	        }
+	    }
+	private EventHandler EventHandlerClickEvent;
+	    public event EventHandler ClickEvent
+	    {
+	        [MethodImpl(MethodImplOptions.Synchronized)]
+	        add
+	        {
+	            EventHandlerClickEvent = (EventHandler)Delegate.Combine(EventHandlerClickEvent, value);
+	        }
+	        [MethodImpl(MethodImplOptions.Synchronized)]
+	        remove
+	        {
+	            EventHandlerClickEvent = (EventHandler)Delegate.Remove(EventHandlerClickEvent, value);
+	        }
+	    }
+	private EventHandler EventHandlerChange;
+	    public event EventHandler Change
+	    {
+	        [MethodImpl(MethodImplOptions.Synchronized)]
+	        add
+	        {
+	            EventHandlerChange = (EventHandler)Delegate.Combine(EventHandlerChange, value);
+	        }
+	        [MethodImpl(MethodImplOptions.Synchronized)]
+	        remove
+	        {
+	            EventHandlerChange = (EventHandler)Delegate.Remove(EventHandlerChange, value);
+	        }
+	    }
+	private IToolbarEvents_ButtonClickEventHandler IToolbarEvents_ButtonClickEvent;
+	    public event IToolbarEvents_ButtonClickEventHandler ButtonClick
+	    {
+	        [MethodImpl(MethodImplOptions.Synchronized)]
+	        add
+	        {
+	            IToolbarEvents_ButtonClickEvent = (IToolbarEvents_ButtonClickEventHandler)Delegate.Combine(IToolbarEvents_ButtonClickEvent, value);
+	        }
+	        [MethodImpl(MethodImplOptions.Synchronized)]
+	        remove
+	        {
+	            IToolbarEvents_ButtonClickEvent = (IToolbarEvents_ButtonClickEventHandler)Delegate.Remove(IToolbarEvents_ButtonClickEvent, value);
+	        }
+	    }
+
+		public virtual void AboutBox()
+		{
+			if (ocx == null)
+			{
+				throw new AxHost.InvalidActiveXStateException("AboutBox", AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			ocx.AboutBox();
+		}
+		
+		
+		public virtual void OLEDrag()
+		{
+			if (ocx == null)
+			{
+				throw new AxHost.InvalidActiveXStateException("OLEDrag", AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			ocx.OLEDrag();
+		}
+		
+		
+		public virtual void RestoreToolbar(string key, string subkey, string value)
+		{
+			if (ocx == null)
+			{
+				throw new AxHost.InvalidActiveXStateException("RestoreToolbar", AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			ocx.RestoreToolbar(key, subkey, value);
+		}
+		
+		
+		public virtual void SaveToolbar(string key, string subkey, string value)
+		{
+			if (ocx == null)
+			{
+				throw new AxHost.InvalidActiveXStateException("SaveToolbar", AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			ocx.SaveToolbar(key, subkey, value);
+		}
+		
+		
+		public virtual void Customize()
+		{
+			if (ocx == null)
+			{
+				throw new AxHost.InvalidActiveXStateException("Customize", AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			ocx.Customize();
+		}
+		
+		
+		public virtual void CtlRefresh()
+		{
+			if (ocx == null)
+			{
+				throw new AxHost.InvalidActiveXStateException("CtlRefresh", AxHost.ActiveXInvokeKind.MethodInvoke);
+			}
+			ocx.Refresh();
+		}
+		
+		
+		protected override void CreateSink()
+		{
+			try
+			{
+				eventMulticaster = new AxToolbarEventMulticaster(this);
+				cookie = new AxHost.ConnectionPointCookie(ocx, eventMulticaster, typeof(IToolbarEvents));
+			}
+			catch (Exception )
+			{
+			}
+		}
+		
+		
+		protected override void DetachSink()
+		{
+			try
+			{
+				cookie.Disconnect();
+			}
+			catch (Exception )
+			{
+			}
+		}
+		
+		
+		protected override void AttachInterfaces()
+		{
+			try
+			{
+				ocx = (MSComctlLib.IToolbar) GetOcx();
+			}
+			catch (Exception )
+			{
+			}
+		}
+		
+		
+		internal void RaiseOnButtonDropDown(object sender, IToolbarEvents_ButtonDropDownEvent e)
+		{
+			if (IToolbarEvents_ButtonDropDownEvent != null)
+			{
+				IToolbarEvents_ButtonDropDownEvent(sender, e);
+			}
+		}
+		
+		internal void RaiseOnButtonMenuClick(object sender, IToolbarEvents_ButtonMenuClickEvent e)
+		{
+			if (IToolbarEvents_ButtonMenuClickEvent != null)
+			{
+				IToolbarEvents_ButtonMenuClickEvent(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOLEDragDrop(object sender, IToolbarEvents_OLEDragDropEvent e)
+		{
+			if (IToolbarEvents_OLEDragDropEvent != null)
+			{
+				IToolbarEvents_OLEDragDropEvent(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOLEDragOver(object sender, IToolbarEvents_OLEDragOverEvent e)
+		{
+			if (IToolbarEvents_OLEDragOverEvent != null)
+			{
+				IToolbarEvents_OLEDragOverEvent(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOLECompleteDrag(object sender, IToolbarEvents_OLECompleteDragEvent e)
+		{
+			if (IToolbarEvents_OLECompleteDragEvent != null)
+			{
+				IToolbarEvents_OLECompleteDragEvent(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOLESetData(object sender, IToolbarEvents_OLESetDataEvent e)
+		{
+			if (IToolbarEvents_OLESetDataEvent != null)
+			{
+				IToolbarEvents_OLESetDataEvent(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOLEGiveFeedback(object sender, IToolbarEvents_OLEGiveFeedbackEvent e)
+		{
+			if (IToolbarEvents_OLEGiveFeedbackEvent != null)
+			{
+				IToolbarEvents_OLEGiveFeedbackEvent(sender, e);
+			}
+		}
+		
+		internal void RaiseOnOLEStartDrag(object sender, IToolbarEvents_OLEStartDragEvent e)
+		{
+			if (IToolbarEvents_OLEStartDragEvent != null)
+			{
+				IToolbarEvents_OLEStartDragEvent(sender, e);
+			}
+		}
+		
+		internal void RaiseOnDblClick(object sender, System.EventArgs e)
+		{
+			if (EventHandlerEvent != null)
+			{
+				EventHandlerEvent(sender, e);
+			}
+		}
+		
+		internal void RaiseOnMouseUpEvent(object sender, IToolbarEvents_MouseUpEvent e)
+		{
+			if (IToolbarEvents_MouseUpEvent != null)
+			{
+				IToolbarEvents_MouseUpEvent(sender, e);
+			}
+		}
+		
+		internal void RaiseOnMouseMoveEvent(object sender, IToolbarEvents_MouseMoveEvent e)
+		{
+			if (IToolbarEvents_MouseMoveEvent != null)
+			{
+				IToolbarEvents_MouseMoveEvent(sender, e);
+			}
+		}
+		
+		internal void RaiseOnMouseDownEvent(object sender, IToolbarEvents_MouseDownEvent e)
+		{
+			if (IToolbarEvents_MouseDownEvent != null)
+			{
+				IToolbarEvents_MouseDownEvent(sender, e);
+			}
+		}
+		
+		internal void RaiseOnClickEvent(object sender, System.EventArgs e)
+		{
+			if (EventHandlerClickEvent != null)
+			{
+				EventHandlerClickEvent(sender, e);
+			}
+		}
+		
+		internal void RaiseOnChange(object sender, System.EventArgs e)
+		{
+			if (EventHandlerChange != null)
+			{
+				EventHandlerChange(sender, e);
+			}
+		}
+		
+		internal void RaiseOnButtonClick(object sender, IToolbarEvents_ButtonClickEvent e)
+		{
+			if (IToolbarEvents_ButtonClickEvent != null)
+			{
+				IToolbarEvents_ButtonClickEvent(sender, e);
+			}
+		}
+	}
+}
