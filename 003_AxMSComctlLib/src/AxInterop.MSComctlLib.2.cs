@@ -939,4 +939,28 @@ namespace AxMSComctlLib{
       this.shift = shift;
     }
   }
+  
+  public delegate void ISliderEvents_OLEDragDropEventHandler(object sender, ISliderEvents_OLEDragDropEvent e);
+  
+  public delegate void ISliderEvents_OLEDragOverEventHandler(object sender, ISliderEvents_OLEDragOverEvent e);
+  
+  public delegate void ISliderEvents_OLECompleteDragEventHandler(object sender, ISliderEvents_OLECompleteDragEvent e);
+  
+  public delegate void ISliderEvents_OLESetDataEventHandler(object sender, ISliderEvents_OLESetDataEvent e);
+  
+  public delegate void ISliderEvents_OLEGiveFeedbackEventHandler(object sender, ISliderEvents_OLEGiveFeedbackEvent e);
+  
+  public delegate void ISliderEvents_OLEStartDragEventHandler(object sender, ISliderEvents_OLEStartDragEvent e);
+  
+  public delegate void ISliderEvents_MouseUpEventHandler(object sender, ISliderEvents_MouseUpEvent e);
+  
+  public delegate void ISliderEvents_MouseMoveEventHandler(object sender, ISliderEvents_MouseMoveEvent e);
+  
+  public delegate void ISliderEvents_MouseDownEventHandler(object sender, ISliderEvents_MouseDownEvent e);
+  
+  public delegate void ISliderEvents_KeyUpEventHandler(object sender, ISliderEvents_KeyUpEvent e);
+  
+  public delegate void ISliderEvents_KeyPressEventHandler(object sender, ISliderEvents_KeyPressEvent e);
+  
+  public delegate void ISliderEvents_KeyDownEventHandler(object sender, ISliderEvents_KeyDownEvent e);
 }

@@ -112,6 +112,98 @@ namespace AxMSComctlLib
 			parent.RaiseOnClickEvent(parent, e);
 		}
 	}
+	public class AxImageComboEventMulticaster : MSComctlLib.DImageComboEvents
+	{
+		private AxImageCombo parent;
+				
+		public AxImageComboEventMulticaster(AxImageCombo parent)
+		{
+			this.parent = parent;
+		}
+		public virtual void OLEDragDrop(ref MSComctlLib.DataObject data, ref int effect, ref short button, ref short shift, ref float x, ref float y)
+		{
+			DImageComboEvents_OLEDragDropEvent e = new DImageComboEvents_OLEDragDropEvent(data, effect, button, shift, x, y);
+			parent.RaiseOnOLEDragDrop(parent, e);
+			data = e.data;
+			effect = e.effect;
+			button = e.button;
+			shift = e.shift;
+			x = e.x;
+			y = e.y;
+		}
+		public virtual void OLEDragOver(ref MSComctlLib.DataObject data, ref int effect, ref short button, ref short shift, ref float x, ref float y, ref short state)
+		{
+			DImageComboEvents_OLEDragOverEvent e = new DImageComboEvents_OLEDragOverEvent(data, effect, button, shift, x, y, state);
+			parent.RaiseOnOLEDragOver(parent, e);
+			data = e.data;
+			effect = e.effect;
+			button = e.button;
+			shift = e.shift;
+			x = e.x;
+			y = e.y;
+			state = e.state;
+		}
+		public virtual void OLECompleteDrag(ref int effect)
+		{
+			DImageComboEvents_OLECompleteDragEvent e = new DImageComboEvents_OLECompleteDragEvent(effect);
+			parent.RaiseOnOLECompleteDrag(parent, e);
+			effect = e.effect;
+		}
+		public virtual void OLESetData(ref MSComctlLib.DataObject data, ref short dataFormat)
+		{
+			DImageComboEvents_OLESetDataEvent e = new DImageComboEvents_OLESetDataEvent(data, dataFormat);
+			parent.RaiseOnOLESetData(parent, e);
+			data = e.data;
+			dataFormat = e.dataFormat;
+		}
+		public virtual void OLEGiveFeedback(ref int effect, ref bool defaultCursors)
+		{
+			DImageComboEvents_OLEGiveFeedbackEvent e = new DImageComboEvents_OLEGiveFeedbackEvent(effect, defaultCursors);
+			parent.RaiseOnOLEGiveFeedback(parent, e);
+			effect = e.effect;
+			defaultCursors = e.defaultCursors;
+		}
+		public virtual void OLEStartDrag(ref MSComctlLib.DataObject data, ref int allowedEffects)
+		{
+			DImageComboEvents_OLEStartDragEvent e = new DImageComboEvents_OLEStartDragEvent(data, allowedEffects);
+			parent.RaiseOnOLEStartDrag(parent, e);
+			data = e.data;
+			allowedEffects = e.allowedEffects;
+		}
+		public virtual void KeyPress(ref short keyAscii)
+		{
+			DImageComboEvents_KeyPressEvent e = new DImageComboEvents_KeyPressEvent(keyAscii);
+			parent.RaiseOnKeyPressEvent(parent, e);
+			keyAscii = e.keyAscii;
+		}
+		public virtual void KeyUp(ref short keyCode, short shift)
+		{
+			DImageComboEvents_KeyUpEvent e = new DImageComboEvents_KeyUpEvent(keyCode, shift);
+			parent.RaiseOnKeyUpEvent(parent, e);
+			keyCode = e.keyCode;
+		}
+		public virtual void KeyDown(ref short keyCode, short shift)
+		{
+			DImageComboEvents_KeyDownEvent e = new DImageComboEvents_KeyDownEvent(keyCode, shift);
+			parent.RaiseOnKeyDownEvent(parent, e);
+			keyCode = e.keyCode;
+		}
+		public virtual void Click()
+		{
+			System.EventArgs e = new System.EventArgs();
+			parent.RaiseOnClickEvent(parent, e);
+		}
+		public virtual void Dropdown()
+		{
+			System.EventArgs e = new System.EventArgs();
+			parent.RaiseOnDropdown(parent, e);
+		}
+		public virtual void Change()
+		{
+			System.EventArgs e = new System.EventArgs();
+			parent.RaiseOnChange(parent, e);
+		}
+	}
 	[AxHost.Clsid("{dd9da666-8594-11d1-b16a-00c0f0283628}")]
 	[DesignTimeVisible(true)]
 	[DefaultEvent("Change")]
@@ -702,4 +794,72 @@ namespace AxMSComctlLib
 			this.dataFormat = dataFormat;
 		}
 	}
+	
+	public class DImageComboEvents_OLEGiveFeedbackEvent
+	{
+		public int effect;
+		public bool defaultCursors;
+		
+		public DImageComboEvents_OLEGiveFeedbackEvent(int effect, bool defaultCursors)
+		{
+			this.effect = effect;
+			this.defaultCursors = defaultCursors;
+		}
+	}
+	
+	public class DImageComboEvents_OLEStartDragEvent
+	{
+		public MSComctlLib.DataObject data;
+		public int allowedEffects;
+		
+		public DImageComboEvents_OLEStartDragEvent(MSComctlLib.DataObject data, int allowedEffects)
+		{
+			this.data = data;
+			this.allowedEffects = allowedEffects;
+		}
+	}
+	
+	public class DImageComboEvents_KeyPressEvent
+	{
+		public short keyAscii;
+		
+		public DImageComboEvents_KeyPressEvent(short keyAscii)
+		{
+			this.keyAscii = keyAscii;
+		}
+	}
+	
+	public class DImageComboEvents_KeyUpEvent
+	{
+		public short keyCode;
+		public short shift;
+		
+		public DImageComboEvents_KeyUpEvent(short keyCode, short shift)
+		{
+			this.keyCode = keyCode;
+			this.shift = shift;
+		}
+	}
+	
+	public class DImageComboEvents_KeyDownEvent
+	{
+		public short keyCode;
+		public short shift;
+		
+		public DImageComboEvents_KeyDownEvent(short keyCode, short shift)
+		{
+			this.keyCode = keyCode;
+			this.shift = shift;
+		}
+	}
+	
+	public delegate void DImageComboEvents_OLEDragDropEventHandler(object sender, DImageComboEvents_OLEDragDropEvent e);
+	public delegate void DImageComboEvents_OLEDragOverEventHandler(object sender, DImageComboEvents_OLEDragOverEvent e);
+	public delegate void DImageComboEvents_OLECompleteDragEventHandler(object sender, DImageComboEvents_OLECompleteDragEvent e);
+	public delegate void DImageComboEvents_OLESetDataEventHandler(object sender, DImageComboEvents_OLESetDataEvent e);
+	public delegate void DImageComboEvents_OLEGiveFeedbackEventHandler(object sender, DImageComboEvents_OLEGiveFeedbackEvent e);
+	public delegate void DImageComboEvents_OLEStartDragEventHandler(object sender, DImageComboEvents_OLEStartDragEvent e);
+	public delegate void DImageComboEvents_KeyPressEventHandler(object sender, DImageComboEvents_KeyPressEvent e);
+	public delegate void DImageComboEvents_KeyUpEventHandler(object sender, DImageComboEvents_KeyUpEvent e);
+	public delegate void DImageComboEvents_KeyDownEventHandler(object sender, DImageComboEvents_KeyDownEvent e);
 }
