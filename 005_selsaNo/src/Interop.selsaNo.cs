@@ -892,7 +892,7 @@ namespace selsaNo
 
         public void Dispose()
         {
-            Finalize();
+            this.Teardown();
             System.GC.SuppressFinalize(this);
         }
     }
