@@ -309,4 +309,27 @@ namespace WeldeRo
         [System.Runtime.InteropServices.DispIdAttribute(102)]
         int aw_terrain_set([System.Runtime.InteropServices.InAttribute()] int x, [System.Runtime.InteropServices.InAttribute()] int z, [System.Runtime.InteropServices.InAttribute()] int count, [System.Runtime.InteropServices.InAttribute()] int texture);
     }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("315DF36A-A88B-43CE-A32C-E038C7E92F26")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(AwSdkClass))]
+    public interface AwSdk : IAwSdk, _IAwSdkEvents_Event
+    {
+    }
+    
+    public enum AW_ATTRIBUTE : int
+    {
+    }
+    
+    public enum AW_SEQUENCE : int
+    {
+    }
+    
+    public enum AW_EVENT_ATTRIBUTE : int
+    {
+    }
+    
+    public enum AW_CALLBACK : int
+    {
+    }
 }

@@ -417,5 +417,249 @@ namespace WeldeRo {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(102)]
         public virtual extern int aw_terrain_set([System.Runtime.InteropServices.In()] int x, [System.Runtime.InteropServices.In()] int z, [System.Runtime.InteropServices.In()] int count, [System.Runtime.InteropServices.In()] int texture) ;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        public virtual extern event _IAwSdkEvents_EventAvatarAddEventHandler EventAvatarAdd;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
+        public virtual extern event _IAwSdkEvents_EventAvatarChangeEventHandler EventAvatarChange;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
+        public virtual extern event _IAwSdkEvents_EventAvatarDeleteEventHandler EventAvatarDelete;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
+        public virtual extern event _IAwSdkEvents_EventCellBeginEventHandler EventCellBegin;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
+        public virtual extern event _IAwSdkEvents_EventCellObjectEventHandler EventCellObject;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(6)]
+        public virtual extern event _IAwSdkEvents_EventCellEndEventHandler EventCellEnd;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(7)]
+        public virtual extern event _IAwSdkEvents_EventChatEventHandler EventChat;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(8)]
+        public virtual extern event _IAwSdkEvents_EventObjectAddEventHandler EventObjectAdd;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(9)]
+        public virtual extern event _IAwSdkEvents_EventObjectDeleteEventHandler EventObjectDelete;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(10)]
+        public virtual extern event _IAwSdkEvents_EventUniverseAttributesEventHandler EventUniverseAttributes;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(11)]
+        public virtual extern event _IAwSdkEvents_EventWorldAttributesEventHandler EventWorldAttributes;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(12)]
+        public virtual extern event _IAwSdkEvents_EventWorldInfoEventHandler EventWorldInfo;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(13)]
+        public virtual extern event _IAwSdkEvents_EventWorldDisconnectEventHandler EventWorldDisconnect;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(14)]
+        public virtual extern event _IAwSdkEvents_EventSendFileEventHandler EventSendFile;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(15)]
+        public virtual extern event _IAwSdkEvents_EventContactStateEventHandler EventContactState;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(16)]
+        public virtual extern event _IAwSdkEvents_EventTelegramEventHandler EventTelegram;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(17)]
+        public virtual extern event _IAwSdkEvents_EventJoinEventHandler EventJoin;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(18)]
+        public virtual extern event _IAwSdkEvents_EventObjectClickEventHandler EventObjectClick;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(19)]
+        public virtual extern event _IAwSdkEvents_EventObjectSelectEventHandler EventObjectSelect;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(20)]
+        public virtual extern event _IAwSdkEvents_EventAvatarClickEventHandler EventAvatarClick;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(21)]
+        public virtual extern event _IAwSdkEvents_EventURLEventHandler EventURL;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(22)]
+        public virtual extern event _IAwSdkEvents_EventTeleportEventHandler EventTeleport;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(23)]
+        public virtual extern event _IAwSdkEvents_EventAdminWorldInfoEventHandler EventAdminWorldInfo;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(24)]
+        public virtual extern event _IAwSdkEvents_EventAdminWorldDeleteEventHandler EventAdminWorldDelete;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(25)]
+        public virtual extern event _IAwSdkEvents_EventTerrainBeginEventHandler EventTerrainBegin;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(26)]
+        public virtual extern event _IAwSdkEvents_EventTerrainDataEventHandler EventTerrainData;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(27)]
+        public virtual extern event _IAwSdkEvents_EventTerrainEndEventHandler EventTerrainEnd;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(28)]
+        public virtual extern event _IAwSdkEvents_EventConsoleMessageEventHandler EventConsoleMessage;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(29)]
+        public virtual extern event _IAwSdkEvents_EventTerrainChangedEventHandler EventTerrainChanged;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(30)]
+        public virtual extern event _IAwSdkEvents_CallbackLoginEventHandler CallbackLogin;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(31)]
+        public virtual extern event _IAwSdkEvents_CallbackAddressEventHandler CallbackAddress;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(32)]
+        public virtual extern event _IAwSdkEvents_CallbackEnterEventHandler CallbackEnter;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(33)]
+        public virtual extern event _IAwSdkEvents_CallbackObjectResultEventHandler CallbackObjectResult;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(34)]
+        public virtual extern event _IAwSdkEvents_CallbackLicenseAttributesEventHandler CallbackLicenseAttributes;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(35)]
+        public virtual extern event _IAwSdkEvents_CallbackLicenseResultEventHandler CallbackLicenseResult;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(36)]
+        public virtual extern event _IAwSdkEvents_CallbackCitizenAttributesEventHandler CallbackCitizenAttributes;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(37)]
+        public virtual extern event _IAwSdkEvents_CallbackCitizenResultEventHandler CallbackCitizenResult;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(38)]
+        public virtual extern event _IAwSdkEvents_CallbackQueryEventHandler CallbackQuery;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(39)]
+        public virtual extern event _IAwSdkEvents_CallbackWorldListEventHandler CallbackWorldList;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(40)]
+        public virtual extern event _IAwSdkEvents_CallbackSendFileEventHandler CallbackSendFile;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(41)]
+        public virtual extern event _IAwSdkEvents_CallbackJoinEventHandler CallbackJoin;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(42)]
+        public virtual extern event _IAwSdkEvents_CallbackPasswordSendEventHandler CallbackPasswordSend;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(43)]
+        public virtual extern event _IAwSdkEvents_CallbackImmigrateEventHandler CallbackImmigrate;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(44)]
+        public virtual extern event _IAwSdkEvents_CallbackRegisterEventHandler CallbackRegister;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(45)]
+        public virtual extern event _IAwSdkEvents_CallbackUniverseEjectionEventHandler CallbackUniverseEjection;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(46)]
+        public virtual extern event _IAwSdkEvents_CallbackUniverseEjectionResultEventHandler CallbackUniverseEjectionResult;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(47)]
+        public virtual extern event _IAwSdkEvents_CallbackWorldEjectionEventHandler CallbackWorldEjection;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(48)]
+        public virtual extern event _IAwSdkEvents_CallbackWorldEjectionResultEventHandler CallbackWorldEjectionResult;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(49)]
+        public virtual extern event _IAwSdkEvents_CallbackAdminWorldListEventHandler CallbackAdminWorldList;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(50)]
+        public virtual extern event _IAwSdkEvents_CallbackAdminWorldResultEventHandler CallbackAdminWorldResult;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(51)]
+        public virtual extern event _IAwSdkEvents_CallbackDeleteAllObjectsResultEventHandler CallbackDeleteAllObjectsResult;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(52)]
+        public virtual extern event _IAwSdkEvents_CallbackCellResultEventHandler CallbackCellResult;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(53)]
+        public virtual extern event _IAwSdkEvents_CallbackReloadRegistryEventHandler CallbackReloadRegistry;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(54)]
+        public virtual extern event _IAwSdkEvents_CallbackAttributesResetResultEventHandler CallbackAttributesResetResult;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(55)]
+        public virtual extern event _IAwSdkEvents_CallbackAdminEventHandler CallbackAdmin;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(56)]
+        public virtual extern event _IAwSdkEvents_CallbackContactAddEventHandler CallbackContactAdd;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(57)]
+        public virtual extern event _IAwSdkEvents_CallbackTelegramResultEventHandler CallbackTelegramResult;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(58)]
+        public virtual extern event _IAwSdkEvents_CallbackTerrainSetResultEventHandler CallbackTerrainSetResult;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(59)]
+        public virtual extern event _IAwSdkEvents_CallbackTerrainNextResultEventHandler CallbackTerrainNextResult;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(60)]
+        public virtual extern event _IAwSdkEvents_CallbackTerrainDeleteAllResultEventHandler CallbackTerrainDeleteAllResult;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(61)]
+        public virtual extern event _IAwSdkEvents_CallbackTerrainLoadNodeResultEventHandler CallbackTerrainLoadNodeResult;
     }
 }

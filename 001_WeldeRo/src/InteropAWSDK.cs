@@ -253,6 +253,133 @@ namespace WeldeRo {
         void CallbackTerrainLoadNodeResult(int rc);
     }
     
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(_IAwSdkEvents), typeof(_IAwSdkEvents_EventProvider))]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public interface _IAwSdkEvents_Event {
+        
+        event _IAwSdkEvents_EventAvatarAddEventHandler EventAvatarAdd;
+        
+        event _IAwSdkEvents_EventAvatarChangeEventHandler EventAvatarChange;
+        
+        event _IAwSdkEvents_EventAvatarDeleteEventHandler EventAvatarDelete;
+        
+        event _IAwSdkEvents_EventCellBeginEventHandler EventCellBegin;
+        
+        event _IAwSdkEvents_EventCellObjectEventHandler EventCellObject;
+        
+        event _IAwSdkEvents_EventCellEndEventHandler EventCellEnd;
+        
+        event _IAwSdkEvents_EventChatEventHandler EventChat;
+        
+        event _IAwSdkEvents_EventObjectAddEventHandler EventObjectAdd;
+        
+        event _IAwSdkEvents_EventObjectDeleteEventHandler EventObjectDelete;
+        
+        event _IAwSdkEvents_EventUniverseAttributesEventHandler EventUniverseAttributes;
+        
+        event _IAwSdkEvents_EventWorldAttributesEventHandler EventWorldAttributes;
+        
+        event _IAwSdkEvents_EventWorldInfoEventHandler EventWorldInfo;
+        
+        event _IAwSdkEvents_EventWorldDisconnectEventHandler EventWorldDisconnect;
+        
+        event _IAwSdkEvents_EventSendFileEventHandler EventSendFile;
+        
+        event _IAwSdkEvents_EventContactStateEventHandler EventContactState;
+        
+        event _IAwSdkEvents_EventTelegramEventHandler EventTelegram;
+        
+        event _IAwSdkEvents_EventJoinEventHandler EventJoin;
+        
+        event _IAwSdkEvents_EventObjectClickEventHandler EventObjectClick;
+        
+        event _IAwSdkEvents_EventObjectSelectEventHandler EventObjectSelect;
+        
+        event _IAwSdkEvents_EventAvatarClickEventHandler EventAvatarClick;
+        
+        event _IAwSdkEvents_EventURLEventHandler EventURL;
+        
+        event _IAwSdkEvents_EventTeleportEventHandler EventTeleport;
+        
+        event _IAwSdkEvents_EventAdminWorldInfoEventHandler EventAdminWorldInfo;
+        
+        event _IAwSdkEvents_EventAdminWorldDeleteEventHandler EventAdminWorldDelete;
+        
+        event _IAwSdkEvents_EventTerrainBeginEventHandler EventTerrainBegin;
+        
+        event _IAwSdkEvents_EventTerrainDataEventHandler EventTerrainData;
+        
+        event _IAwSdkEvents_EventTerrainEndEventHandler EventTerrainEnd;
+        
+        event _IAwSdkEvents_EventConsoleMessageEventHandler EventConsoleMessage;
+        
+        event _IAwSdkEvents_EventTerrainChangedEventHandler EventTerrainChanged;
+        
+        event _IAwSdkEvents_CallbackLoginEventHandler CallbackLogin;
+        
+        event _IAwSdkEvents_CallbackAddressEventHandler CallbackAddress;
+        
+        event _IAwSdkEvents_CallbackEnterEventHandler CallbackEnter;
+        
+        event _IAwSdkEvents_CallbackObjectResultEventHandler CallbackObjectResult;
+        
+        event _IAwSdkEvents_CallbackLicenseAttributesEventHandler CallbackLicenseAttributes;
+        
+        event _IAwSdkEvents_CallbackLicenseResultEventHandler CallbackLicenseResult;
+        
+        event _IAwSdkEvents_CallbackCitizenAttributesEventHandler CallbackCitizenAttributes;
+        
+        event _IAwSdkEvents_CallbackCitizenResultEventHandler CallbackCitizenResult;
+        
+        event _IAwSdkEvents_CallbackQueryEventHandler CallbackQuery;
+        
+        event _IAwSdkEvents_CallbackWorldListEventHandler CallbackWorldList;
+        
+        event _IAwSdkEvents_CallbackSendFileEventHandler CallbackSendFile;
+        
+        event _IAwSdkEvents_CallbackJoinEventHandler CallbackJoin;
+        
+        event _IAwSdkEvents_CallbackPasswordSendEventHandler CallbackPasswordSend;
+        
+        event _IAwSdkEvents_CallbackImmigrateEventHandler CallbackImmigrate;
+        
+        event _IAwSdkEvents_CallbackRegisterEventHandler CallbackRegister;
+        
+        event _IAwSdkEvents_CallbackUniverseEjectionEventHandler CallbackUniverseEjection;
+        
+        event _IAwSdkEvents_CallbackUniverseEjectionResultEventHandler CallbackUniverseEjectionResult;
+        
+        event _IAwSdkEvents_CallbackWorldEjectionEventHandler CallbackWorldEjection;
+        
+        event _IAwSdkEvents_CallbackWorldEjectionResultEventHandler CallbackWorldEjectionResult;
+        
+        event _IAwSdkEvents_CallbackAdminWorldListEventHandler CallbackAdminWorldList;
+        
+        event _IAwSdkEvents_CallbackAdminWorldResultEventHandler CallbackAdminWorldResult;
+        
+        event _IAwSdkEvents_CallbackDeleteAllObjectsResultEventHandler CallbackDeleteAllObjectsResult;
+        
+        event _IAwSdkEvents_CallbackCellResultEventHandler CallbackCellResult;
+        
+        event _IAwSdkEvents_CallbackReloadRegistryEventHandler CallbackReloadRegistry;
+        
+        event _IAwSdkEvents_CallbackAttributesResetResultEventHandler CallbackAttributesResetResult;
+        
+        event _IAwSdkEvents_CallbackAdminEventHandler CallbackAdmin;
+        
+        event _IAwSdkEvents_CallbackContactAddEventHandler CallbackContactAdd;
+        
+        event _IAwSdkEvents_CallbackTelegramResultEventHandler CallbackTelegramResult;
+        
+        event _IAwSdkEvents_CallbackTerrainSetResultEventHandler CallbackTerrainSetResult;
+        
+        event _IAwSdkEvents_CallbackTerrainNextResultEventHandler CallbackTerrainNextResult;
+        
+        event _IAwSdkEvents_CallbackTerrainDeleteAllResultEventHandler CallbackTerrainDeleteAllResult;
+        
+        event _IAwSdkEvents_CallbackTerrainLoadNodeResultEventHandler CallbackTerrainLoadNodeResult;
+    }
+    
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _IAwSdkEvents_CallbackAddressEventHandler(int rc);
     

@@ -1728,7 +1728,7 @@ namespace WeldeRo
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            this.Teardown();
             // Suppressing after the call keeps the collector from running that same finalization
             // step a second time for this instance.
             GC.SuppressFinalize(this);
