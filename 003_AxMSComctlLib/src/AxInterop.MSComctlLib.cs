@@ -896,4 +896,446 @@ namespace AxMSComctlLib
             }
         }
     }
+
+    public class ITreeViewEvents_OLEDragDropEvent
+    {
+
+        public MSComctlLib.DataObject data;
+        public int effect;
+        public short button;
+        public short shift;
+        public float x;
+        public float y;
+
+        public ITreeViewEvents_OLEDragDropEvent(MSComctlLib.DataObject data, int effect, short button, short shift, float x, float y)
+        {
+            this.data = data;
+            this.effect = effect;
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+        }
+    }
+
+    public delegate void ITreeViewEvents_OLEDragDropEventHandler(object sender, ITreeViewEvents_OLEDragDropEvent e);
+
+    public class ITreeViewEvents_OLEDragOverEvent
+    {
+
+        public MSComctlLib.DataObject data;
+        public int effect;
+        public short button;
+        public short shift;
+        public float x;
+        public float y;
+        public short state;
+
+        public ITreeViewEvents_OLEDragOverEvent(MSComctlLib.DataObject data, int effect, short button, short shift, float x, float y, short state)
+        {
+            this.data = data;
+            this.effect = effect;
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+            this.state = state;
+        }
+    }
+
+    public delegate void ITreeViewEvents_OLEDragOverEventHandler(object sender, ITreeViewEvents_OLEDragOverEvent e);
+
+    public class ITreeViewEvents_OLECompleteDragEvent
+    {
+
+        public int effect;
+
+        public ITreeViewEvents_OLECompleteDragEvent(int effect)
+        {
+            this.effect = effect;
+        }
+    }
+
+    public delegate void ITreeViewEvents_OLECompleteDragEventHandler(object sender, ITreeViewEvents_OLECompleteDragEvent e);
+
+    public class ITreeViewEvents_OLESetDataEvent
+    {
+
+        public MSComctlLib.DataObject data;
+        public short dataFormat;
+
+        public ITreeViewEvents_OLESetDataEvent(MSComctlLib.DataObject data, short dataFormat)
+        {
+            this.data = data;
+            this.dataFormat = dataFormat;
+        }
+    }
+
+    public delegate void ITreeViewEvents_OLESetDataEventHandler(object sender, ITreeViewEvents_OLESetDataEvent e);
+
+    public class ITreeViewEvents_OLEGiveFeedbackEvent
+    {
+
+        public int effect;
+        public bool defaultCursors;
+
+        public ITreeViewEvents_OLEGiveFeedbackEvent(int effect, bool defaultCursors)
+        {
+            this.effect = effect;
+            this.defaultCursors = defaultCursors;
+        }
+    }
+
+    public delegate void ITreeViewEvents_OLEGiveFeedbackEventHandler(object sender, ITreeViewEvents_OLEGiveFeedbackEvent e);
+
+    public class ITreeViewEvents_OLEStartDragEvent
+    {
+
+        public MSComctlLib.DataObject data;
+        public int allowedEffects;
+
+        public ITreeViewEvents_OLEStartDragEvent(MSComctlLib.DataObject data, int allowedEffects)
+        {
+            this.data = data;
+            this.allowedEffects = allowedEffects;
+        }
+    }
+
+    public delegate void ITreeViewEvents_OLEStartDragEventHandler(object sender, ITreeViewEvents_OLEStartDragEvent e);
+
+    public class ITreeViewEvents_NodeCheckEvent
+    {
+
+        public MSComctlLib.Node node;
+
+        public ITreeViewEvents_NodeCheckEvent(MSComctlLib.Node node)
+        {
+            this.node = node;
+        }
+    }
+
+    public delegate void ITreeViewEvents_NodeCheckEventHandler(object sender, ITreeViewEvents_NodeCheckEvent e);
+
+    public class ITreeViewEvents_MouseUpEvent
+    {
+
+        public short button;
+        public short shift;
+        public int x;
+        public int y;
+
+        public ITreeViewEvents_MouseUpEvent(short button, short shift, int x, int y)
+        {
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+        }
+    }
+
+    public delegate void ITreeViewEvents_MouseUpEventHandler(object sender, ITreeViewEvents_MouseUpEvent e);
+
+    public class ITreeViewEvents_MouseMoveEvent
+    {
+
+        public short button;
+        public short shift;
+        public int x;
+        public int y;
+
+        public ITreeViewEvents_MouseMoveEvent(short button, short shift, int x, int y)
+        {
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+        }
+    }
+
+    public delegate void ITreeViewEvents_MouseMoveEventHandler(object sender, ITreeViewEvents_MouseMoveEvent e);
+
+    public class ITreeViewEvents_MouseDownEvent
+    {
+
+        public short button;
+        public short shift;
+        public int x;
+        public int y;
+
+        public ITreeViewEvents_MouseDownEvent(short button, short shift, int x, int y)
+        {
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+        }
+    }
+
+    public delegate void ITreeViewEvents_MouseDownEventHandler(object sender, ITreeViewEvents_MouseDownEvent e);
+
+    public class ITreeViewEvents_KeyPressEvent
+    {
+
+        public short keyAscii;
+
+        public ITreeViewEvents_KeyPressEvent(short keyAscii)
+        {
+            this.keyAscii = keyAscii;
+        }
+    }
+
+    public delegate void ITreeViewEvents_KeyPressEventHandler(object sender, ITreeViewEvents_KeyPressEvent e);
+
+    public class ITreeViewEvents_KeyUpEvent
+    {
+
+        public short keyCode;
+        public short shift;
+
+        public ITreeViewEvents_KeyUpEvent(short keyCode, short shift)
+        {
+            this.keyCode = keyCode;
+            this.shift = shift;
+        }
+    }
+
+    public delegate void ITreeViewEvents_KeyUpEventHandler(object sender, ITreeViewEvents_KeyUpEvent e);
+
+    public class ITreeViewEvents_KeyDownEvent
+    {
+
+        public short keyCode;
+        public short shift;
+
+        public ITreeViewEvents_KeyDownEvent(short keyCode, short shift)
+        {
+            this.keyCode = keyCode;
+            this.shift = shift;
+        }
+    }
+
+    public delegate void ITreeViewEvents_KeyDownEventHandler(object sender, ITreeViewEvents_KeyDownEvent e);
+
+    public class ITreeViewEvents_NodeClickEvent
+    {
+
+        public MSComctlLib.Node node;
+
+        public ITreeViewEvents_NodeClickEvent(MSComctlLib.Node node)
+        {
+            this.node = node;
+        }
+    }
+
+    public delegate void ITreeViewEvents_NodeClickEventHandler(object sender, ITreeViewEvents_NodeClickEvent e);
+
+    public class ITreeViewEvents_ExpandEvent
+    {
+
+        public MSComctlLib.Node node;
+
+        public ITreeViewEvents_ExpandEvent(MSComctlLib.Node node)
+        {
+            this.node = node;
+        }
+    }
+
+    public delegate void ITreeViewEvents_ExpandEventHandler(object sender, ITreeViewEvents_ExpandEvent e);
+
+    public class ITreeViewEvents_CollapseEvent
+    {
+
+        public MSComctlLib.Node node;
+
+        public ITreeViewEvents_CollapseEvent(MSComctlLib.Node node)
+        {
+            this.node = node;
+        }
+    }
+
+    public delegate void ITreeViewEvents_CollapseEventHandler(object sender, ITreeViewEvents_CollapseEvent e);
+
+    public class ITreeViewEvents_AfterLabelEditEvent
+    {
+
+        public short cancel;
+        public string newString;
+
+        public ITreeViewEvents_AfterLabelEditEvent(short cancel, string newString)
+        {
+            this.cancel = cancel;
+            this.newString = newString;
+        }
+    }
+
+    public delegate void ITreeViewEvents_AfterLabelEditEventHandler(object sender, ITreeViewEvents_AfterLabelEditEvent e);
+
+    public class ITreeViewEvents_BeforeLabelEditEvent
+    {
+
+        public short cancel;
+
+        public ITreeViewEvents_BeforeLabelEditEvent(short cancel)
+        {
+            this.cancel = cancel;
+        }
+    }
+
+    public delegate void ITreeViewEvents_BeforeLabelEditEventHandler(object sender, ITreeViewEvents_BeforeLabelEditEvent e);
+
+    public class AxTreeViewEventMulticaster : MSComctlLib.ITreeViewEvents
+    {
+        private AxTreeView parent;
+
+        public AxTreeViewEventMulticaster(AxTreeView parent)
+        {
+            this.parent = parent;
+        }
+
+        public virtual void OLEDragDrop(ref MSComctlLib.DataObject data, ref int effect, ref short button, ref short shift, ref float x, ref float y)
+        {
+            ITreeViewEvents_OLEDragDropEvent e = new ITreeViewEvents_OLEDragDropEvent(data, effect, button, shift, x, y);
+            parent.RaiseOnOLEDragDrop(parent, e);
+            data = e.data;
+            effect = e.effect;
+            button = e.button;
+            shift = e.shift;
+            x = e.x;
+            y = e.y;
+        }
+
+        public virtual void OLEDragOver(ref MSComctlLib.DataObject data, ref int effect, ref short button, ref short shift, ref float x, ref float y, ref short state)
+        {
+            ITreeViewEvents_OLEDragOverEvent e = new ITreeViewEvents_OLEDragOverEvent(data, effect, button, shift, x, y, state);
+            parent.RaiseOnOLEDragOver(parent, e);
+            data = e.data;
+            effect = e.effect;
+            button = e.button;
+            shift = e.shift;
+            x = e.x;
+            y = e.y;
+            state = e.state;
+        }
+
+        public virtual void OLECompleteDrag(ref int effect)
+        {
+            ITreeViewEvents_OLECompleteDragEvent e = new ITreeViewEvents_OLECompleteDragEvent(effect);
+            parent.RaiseOnOLECompleteDrag(parent, e);
+            effect = e.effect;
+        }
+
+        public virtual void OLESetData(ref MSComctlLib.DataObject data, ref short dataFormat)
+        {
+            ITreeViewEvents_OLESetDataEvent e = new ITreeViewEvents_OLESetDataEvent(data, dataFormat);
+            parent.RaiseOnOLESetData(parent, e);
+            data = e.data;
+            dataFormat = e.dataFormat;
+        }
+
+        public virtual void OLEGiveFeedback(ref int effect, ref bool defaultCursors)
+        {
+            ITreeViewEvents_OLEGiveFeedbackEvent e = new ITreeViewEvents_OLEGiveFeedbackEvent(effect, defaultCursors);
+            parent.RaiseOnOLEGiveFeedback(parent, e);
+            effect = e.effect;
+            defaultCursors = e.defaultCursors;
+        }
+
+        public virtual void OLEStartDrag(ref MSComctlLib.DataObject data, ref int allowedEffects)
+        {
+            ITreeViewEvents_OLEStartDragEvent e = new ITreeViewEvents_OLEStartDragEvent(data, allowedEffects);
+            parent.RaiseOnOLEStartDrag(parent, e);
+            data = e.data;
+            allowedEffects = e.allowedEffects;
+        }
+
+        public virtual void NodeCheck(MSComctlLib.Node node)
+        {
+            ITreeViewEvents_NodeCheckEvent e = new ITreeViewEvents_NodeCheckEvent(node);
+            parent.RaiseOnNodeCheck(parent, e);
+        }
+
+        public virtual void DblClick()
+        {
+            System.EventArgs e = new System.EventArgs();
+            parent.RaiseOnDblClick(parent, e);
+        }
+
+        public virtual void Click()
+        {
+            System.EventArgs e = new System.EventArgs();
+            parent.RaiseOnClickEvent(parent, e);
+        }
+
+        public virtual void MouseUp(short button, short shift, int x, int y)
+        {
+            ITreeViewEvents_MouseUpEvent e = new ITreeViewEvents_MouseUpEvent(button, shift, x, y);
+            parent.RaiseOnMouseUpEvent(parent, e);
+        }
+
+        public virtual void MouseMove(short button, short shift, int x, int y)
+        {
+            ITreeViewEvents_MouseMoveEvent e = new ITreeViewEvents_MouseMoveEvent(button, shift, x, y);
+            parent.RaiseOnMouseMoveEvent(parent, e);
+        }
+
+        public virtual void MouseDown(short button, short shift, int x, int y)
+        {
+            ITreeViewEvents_MouseDownEvent e = new ITreeViewEvents_MouseDownEvent(button, shift, x, y);
+            parent.RaiseOnMouseDownEvent(parent, e);
+        }
+
+        public virtual void KeyPress(ref short keyAscii)
+        {
+            ITreeViewEvents_KeyPressEvent e = new ITreeViewEvents_KeyPressEvent(keyAscii);
+            parent.RaiseOnKeyPressEvent(parent, e);
+            keyAscii = e.keyAscii;
+        }
+
+        public virtual void KeyUp(ref short keyCode, short shift)
+        {
+            ITreeViewEvents_KeyUpEvent e = new ITreeViewEvents_KeyUpEvent(keyCode, shift);
+            parent.RaiseOnKeyUpEvent(parent, e);
+            keyCode = e.keyCode;
+        }
+
+        public virtual void KeyDown(ref short keyCode, short shift)
+        {
+            ITreeViewEvents_KeyDownEvent e = new ITreeViewEvents_KeyDownEvent(keyCode, shift);
+            parent.RaiseOnKeyDownEvent(parent, e);
+            keyCode = e.keyCode;
+        }
+
+        public virtual void NodeClick(MSComctlLib.Node node)
+        {
+            ITreeViewEvents_NodeClickEvent e = new ITreeViewEvents_NodeClickEvent(node);
+            parent.RaiseOnNodeClick(parent, e);
+        }
+
+        public virtual void Expand(MSComctlLib.Node node)
+        {
+            ITreeViewEvents_ExpandEvent e = new ITreeViewEvents_ExpandEvent(node);
+            parent.RaiseOnExpand(parent, e);
+        }
+
+        public virtual void Collapse(MSComctlLib.Node node)
+        {
+            ITreeViewEvents_CollapseEvent e = new ITreeViewEvents_CollapseEvent(node);
+            parent.RaiseOnCollapse(parent, e);
+        }
+
+        public virtual void AfterLabelEdit(ref short cancel, ref string newString)
+        {
+            ITreeViewEvents_AfterLabelEditEvent e = new ITreeViewEvents_AfterLabelEditEvent(cancel, newString);
+            parent.RaiseOnAfterLabelEdit(parent, e);
+            cancel = e.cancel;
+            newString = e.newString;
+        }
+
+        public virtual void BeforeLabelEdit(ref short cancel)
+        {
+            ITreeViewEvents_BeforeLabelEditEvent e = new ITreeViewEvents_BeforeLabelEditEvent(cancel);
+            parent.RaiseOnBeforeLabelEdit(parent, e);
+            cancel = e.cancel;
+        }
+    }
 }

@@ -1292,4 +1292,394 @@ namespace AxMSComctlLib
 			if (BeforeLabelEditEvent != null) BeforeLabelEditEvent(sender, e);
 		}
 	}
+
+	public class AxListViewEventMulticaster : MSComctlLib.ListViewEvents
+	{
+		private AxListView parent;
+
+		public AxListViewEventMulticaster(AxListView parent)
+		{
+			this.parent = parent;
+		}
+
+		public virtual void ItemCheck(MSComctlLib.ListItem item)
+		{
+			ListViewEvents_ItemCheckEvent e = new ListViewEvents_ItemCheckEvent(item);
+			parent.RaiseOnItemCheck(parent, e);
+		}
+
+		public virtual void OLEDragDrop(ref MSComctlLib.DataObject data, ref int effect, ref System.Int16 button, ref System.Int16 shift, ref float x, ref float y)
+		{
+			ListViewEvents_OLEDragDropEvent e = new ListViewEvents_OLEDragDropEvent(data, effect, button, shift, x, y);
+			parent.RaiseOnOLEDragDrop(parent, e);
+			data = e.data;
+			effect = e.effect;
+			button = e.button;
+			shift = e.shift;
+			x = e.x;
+			y = e.y;
+		}
+
+		public virtual void OLEDragOver(ref MSComctlLib.DataObject data, ref int effect, ref System.Int16 button, ref System.Int16 shift, ref float x, ref float y, ref System.Int16 state)
+		{
+			ListViewEvents_OLEDragOverEvent e = new ListViewEvents_OLEDragOverEvent(data, effect, button, shift, x, y, state);
+			parent.RaiseOnOLEDragOver(parent, e);
+			data = e.data;
+			effect = e.effect;
+			button = e.button;
+			shift = e.shift;
+			x = e.x;
+			y = e.y;
+			state = e.state;
+		}
+
+		public virtual void OLECompleteDrag(ref int effect)
+		{
+			ListViewEvents_OLECompleteDragEvent e = new ListViewEvents_OLECompleteDragEvent(effect);
+			parent.RaiseOnOLECompleteDrag(parent, e);
+			effect = e.effect;
+		}
+
+		public virtual void OLESetData(ref MSComctlLib.DataObject data, ref System.Int16 dataFormat)
+		{
+			ListViewEvents_OLESetDataEvent e = new ListViewEvents_OLESetDataEvent(data, dataFormat);
+			parent.RaiseOnOLESetData(parent, e);
+			data = e.data;
+			dataFormat = e.dataFormat;
+		}
+
+		public virtual void OLEGiveFeedback(ref int effect, ref bool defaultCursors)
+		{
+			ListViewEvents_OLEGiveFeedbackEvent e = new ListViewEvents_OLEGiveFeedbackEvent(effect, defaultCursors);
+			parent.RaiseOnOLEGiveFeedback(parent, e);
+			effect = e.effect;
+			defaultCursors = e.defaultCursors;
+		}
+
+		public virtual void OLEStartDrag(ref MSComctlLib.DataObject data, ref int allowedEffects)
+		{
+			ListViewEvents_OLEStartDragEvent e = new ListViewEvents_OLEStartDragEvent(data, allowedEffects);
+			parent.RaiseOnOLEStartDrag(parent, e);
+			data = e.data;
+			allowedEffects = e.allowedEffects;
+		}
+
+		public virtual void DblClick()
+		{
+			EventArgs e = new EventArgs();
+			parent.RaiseOnDblClick(parent, e);
+		}
+
+		public virtual void Click()
+		{
+			EventArgs e = new EventArgs();
+			parent.RaiseOnClickEvent(parent, e);
+		}
+
+		public virtual void MouseUp(System.Int16 button, System.Int16 shift, int x, int y)
+		{
+			ListViewEvents_MouseUpEvent e = new ListViewEvents_MouseUpEvent(button, shift, x, y);
+			parent.RaiseOnMouseUpEvent(parent, e);
+		}
+
+		public virtual void MouseMove(System.Int16 button, System.Int16 shift, int x, int y)
+		{
+			ListViewEvents_MouseMoveEvent e = new ListViewEvents_MouseMoveEvent(button, shift, x, y);
+			parent.RaiseOnMouseMoveEvent(parent, e);
+		}
+
+		public virtual void MouseDown(System.Int16 button, System.Int16 shift, int x, int y)
+		{
+			ListViewEvents_MouseDownEvent e = new ListViewEvents_MouseDownEvent(button, shift, x, y);
+			parent.RaiseOnMouseDownEvent(parent, e);
+		}
+
+		public virtual void KeyPress(ref System.Int16 keyAscii)
+		{
+			ListViewEvents_KeyPressEvent e = new ListViewEvents_KeyPressEvent(keyAscii);
+			parent.RaiseOnKeyPressEvent(parent, e);
+			keyAscii = e.keyAscii;
+		}
+
+		public virtual void KeyUp(ref System.Int16 keyCode, System.Int16 shift)
+		{
+			ListViewEvents_KeyUpEvent e = new ListViewEvents_KeyUpEvent(keyCode, shift);
+			parent.RaiseOnKeyUpEvent(parent, e);
+			keyCode = e.keyCode;
+		}
+
+		public virtual void KeyDown(ref System.Int16 keyCode, System.Int16 shift)
+		{
+			ListViewEvents_KeyDownEvent e = new ListViewEvents_KeyDownEvent(keyCode, shift);
+			parent.RaiseOnKeyDownEvent(parent, e);
+			keyCode = e.keyCode;
+		}
+
+		public virtual void ItemClick(MSComctlLib.ListItem item)
+		{
+			ListViewEvents_ItemClickEvent e = new ListViewEvents_ItemClickEvent(item);
+			parent.RaiseOnItemClick(parent, e);
+		}
+
+		public virtual void ColumnClick(MSComctlLib.ColumnHeader columnHeader)
+		{
+			ListViewEvents_ColumnClickEvent e = new ListViewEvents_ColumnClickEvent(columnHeader);
+			parent.RaiseOnColumnClick(parent, e);
+		}
+
+		public virtual void AfterLabelEdit(ref System.Int16 cancel, ref System.String newString)
+		{
+			ListViewEvents_AfterLabelEditEvent e = new ListViewEvents_AfterLabelEditEvent(cancel, newString);
+			parent.RaiseOnAfterLabelEdit(parent, e);
+			cancel = e.cancel;
+			newString = e.newString;
+		}
+
+		public virtual void BeforeLabelEdit(ref System.Int16 cancel)
+		{
+			ListViewEvents_BeforeLabelEditEvent e = new ListViewEvents_BeforeLabelEditEvent(cancel);
+			parent.RaiseOnBeforeLabelEdit(parent, e);
+			cancel = e.cancel;
+		}
+	}
+
+	public class ListViewEvents_ItemCheckEvent
+	{
+		public MSComctlLib.ListItem item;
+
+		public ListViewEvents_ItemCheckEvent(MSComctlLib.ListItem item)
+		{
+			this.item = item;
+		}
+	}
+
+	public class ListViewEvents_OLEDragDropEvent
+	{
+		public MSComctlLib.DataObject data;
+		public int effect;
+		public System.Int16 button;
+		public System.Int16 shift;
+		public float x;
+		public float y;
+
+		public ListViewEvents_OLEDragDropEvent(MSComctlLib.DataObject data, int effect, System.Int16 button, System.Int16 shift, float x, float y)
+		{
+			this.data = data;
+			this.effect = effect;
+			this.button = button;
+			this.shift = shift;
+			this.x = x;
+			this.y = y;
+		}
+	}
+
+	public class ListViewEvents_OLEDragOverEvent
+	{
+		public MSComctlLib.DataObject data;
+		public int effect;
+		public System.Int16 button;
+		public System.Int16 shift;
+		public float x;
+		public float y;
+		public System.Int16 state;
+
+		public ListViewEvents_OLEDragOverEvent(MSComctlLib.DataObject data, int effect, System.Int16 button, System.Int16 shift, float x, float y, System.Int16 state)
+		{
+			this.data = data;
+			this.effect = effect;
+			this.button = button;
+			this.shift = shift;
+			this.x = x;
+			this.y = y;
+			this.state = state;
+		}
+	}
+
+	public class ListViewEvents_OLECompleteDragEvent
+	{
+		public int effect;
+
+		public ListViewEvents_OLECompleteDragEvent(int effect)
+		{
+			this.effect = effect;
+		}
+	}
+
+	public class ListViewEvents_OLESetDataEvent
+	{
+		public MSComctlLib.DataObject data;
+		public System.Int16 dataFormat;
+
+		public ListViewEvents_OLESetDataEvent(MSComctlLib.DataObject data, System.Int16 dataFormat)
+		{
+			this.data = data;
+			this.dataFormat = dataFormat;
+		}
+	}
+
+	public class ListViewEvents_OLEGiveFeedbackEvent
+	{
+		public int effect;
+		public bool defaultCursors;
+
+		public ListViewEvents_OLEGiveFeedbackEvent(int effect, bool defaultCursors)
+		{
+			this.effect = effect;
+			this.defaultCursors = defaultCursors;
+		}
+	}
+
+	public class ListViewEvents_OLEStartDragEvent
+	{
+		public MSComctlLib.DataObject data;
+		public int allowedEffects;
+
+		public ListViewEvents_OLEStartDragEvent(MSComctlLib.DataObject data, int allowedEffects)
+		{
+			this.data = data;
+			this.allowedEffects = allowedEffects;
+		}
+	}
+
+	public class ListViewEvents_MouseUpEvent
+	{
+		public System.Int16 button;
+		public System.Int16 shift;
+		public int x;
+		public int y;
+
+		public ListViewEvents_MouseUpEvent(System.Int16 button, System.Int16 shift, int x, int y)
+		{
+			this.button = button;
+			this.shift = shift;
+			this.x = x;
+			this.y = y;
+		}
+	}
+
+	public class ListViewEvents_MouseMoveEvent
+	{
+		public System.Int16 button;
+		public System.Int16 shift;
+		public int x;
+		public int y;
+
+		public ListViewEvents_MouseMoveEvent(System.Int16 button, System.Int16 shift, int x, int y)
+		{
+			this.button = button;
+			this.shift = shift;
+			this.x = x;
+			this.y = y;
+		}
+	}
+
+	public class ListViewEvents_MouseDownEvent
+	{
+		public System.Int16 button;
+		public System.Int16 shift;
+		public int x;
+		public int y;
+
+		public ListViewEvents_MouseDownEvent(System.Int16 button, System.Int16 shift, int x, int y)
+		{
+			this.button = button;
+			this.shift = shift;
+			this.x = x;
+			this.y = y;
+		}
+	}
+
+	public class ListViewEvents_KeyPressEvent
+	{
+		public System.Int16 keyAscii;
+
+		public ListViewEvents_KeyPressEvent(System.Int16 keyAscii)
+		{
+			this.keyAscii = keyAscii;
+		}
+	}
+
+	public class ListViewEvents_KeyUpEvent
+	{
+		public System.Int16 keyCode;
+		public System.Int16 shift;
+
+		public ListViewEvents_KeyUpEvent(System.Int16 keyCode, System.Int16 shift)
+		{
+			this.keyCode = keyCode;
+			this.shift = shift;
+		}
+	}
+
+	public class ListViewEvents_KeyDownEvent
+	{
+		public System.Int16 keyCode;
+		public System.Int16 shift;
+
+		public ListViewEvents_KeyDownEvent(System.Int16 keyCode, System.Int16 shift)
+		{
+			this.keyCode = keyCode;
+			this.shift = shift;
+		}
+	}
+
+	public class ListViewEvents_ItemClickEvent
+	{
+		public MSComctlLib.ListItem item;
+
+		public ListViewEvents_ItemClickEvent(MSComctlLib.ListItem item)
+		{
+			this.item = item;
+		}
+	}
+
+	public class ListViewEvents_ColumnClickEvent
+	{
+		public MSComctlLib.ColumnHeader columnHeader;
+
+		public ListViewEvents_ColumnClickEvent(MSComctlLib.ColumnHeader columnHeader)
+		{
+			this.columnHeader = columnHeader;
+		}
+	}
+
+	public class ListViewEvents_AfterLabelEditEvent
+	{
+		public System.Int16 cancel;
+		public System.String newString;
+
+		public ListViewEvents_AfterLabelEditEvent(System.Int16 cancel, System.String newString)
+		{
+			this.cancel = cancel;
+			this.newString = newString;
+		}
+	}
+
+	public class ListViewEvents_BeforeLabelEditEvent
+	{
+		public System.Int16 cancel;
+
+		public ListViewEvents_BeforeLabelEditEvent(System.Int16 cancel)
+		{
+			this.cancel = cancel;
+		}
+	}
+
+	public delegate void ListViewEvents_ItemCheckEventHandler(object sender, ListViewEvents_ItemCheckEvent e);
+	public delegate void ListViewEvents_OLEDragDropEventHandler(object sender, ListViewEvents_OLEDragDropEvent e);
+	public delegate void ListViewEvents_OLEDragOverEventHandler(object sender, ListViewEvents_OLEDragOverEvent e);
+	public delegate void ListViewEvents_OLECompleteDragEventHandler(object sender, ListViewEvents_OLECompleteDragEvent e);
+	public delegate void ListViewEvents_OLESetDataEventHandler(object sender, ListViewEvents_OLESetDataEvent e);
+	public delegate void ListViewEvents_OLEGiveFeedbackEventHandler(object sender, ListViewEvents_OLEGiveFeedbackEvent e);
+	public delegate void ListViewEvents_OLEStartDragEventHandler(object sender, ListViewEvents_OLEStartDragEvent e);
+	public delegate void ListViewEvents_MouseUpEventHandler(object sender, ListViewEvents_MouseUpEvent e);
+	public delegate void ListViewEvents_MouseMoveEventHandler(object sender, ListViewEvents_MouseMoveEvent e);
+	public delegate void ListViewEvents_MouseDownEventHandler(object sender, ListViewEvents_MouseDownEvent e);
+	public delegate void ListViewEvents_KeyPressEventHandler(object sender, ListViewEvents_KeyPressEvent e);
+	public delegate void ListViewEvents_KeyUpEventHandler(object sender, ListViewEvents_KeyUpEvent e);
+	public delegate void ListViewEvents_KeyDownEventHandler(object sender, ListViewEvents_KeyDownEvent e);
+	public delegate void ListViewEvents_ItemClickEventHandler(object sender, ListViewEvents_ItemClickEvent e);
+	public delegate void ListViewEvents_ColumnClickEventHandler(object sender, ListViewEvents_ColumnClickEvent e);
+	public delegate void ListViewEvents_AfterLabelEditEventHandler(object sender, ListViewEvents_AfterLabelEditEvent e);
+	public delegate void ListViewEvents_BeforeLabelEditEventHandler(object sender, ListViewEvents_BeforeLabelEditEvent e);
 }
