@@ -860,4 +860,180 @@ namespace AxMSComctlLib
 			}
 		}
 	}
+
+	public class AxToolbarEventMulticaster : MSComctlLib.IToolbarEvents
+	{
+		private AxToolbar parent;
+		
+		public AxToolbarEventMulticaster(AxToolbar parent)
+		{
+			this.parent = parent;
+		}
+		public virtual void ButtonDropDown(MSComctlLib.Button button)
+		{
+			IToolbarEvents_ButtonDropDownEvent e = new IToolbarEvents_ButtonDropDownEvent(button);
+			parent.RaiseOnButtonDropDown(parent, e);
+		}
+		public virtual void ButtonMenuClick(MSComctlLib.ButtonMenu buttonMenu)
+		{
+			IToolbarEvents_ButtonMenuClickEvent e = new IToolbarEvents_ButtonMenuClickEvent(buttonMenu);
+			parent.RaiseOnButtonMenuClick(parent, e);
+		}
+		public virtual void OLEDragDrop(ref MSComctlLib.DataObject data, ref int effect, ref short button, ref short shift, ref float x, ref float y)
+		{
+			IToolbarEvents_OLEDragDropEvent e = new IToolbarEvents_OLEDragDropEvent(data, effect, button, shift, x, y);
+			parent.RaiseOnOLEDragDrop(parent, e);
+			data = e.data;
+			effect = e.effect;
+			button = e.button;
+			shift = e.shift;
+			x = e.x;
+			y = e.y;
+		}
+		public virtual void OLEDragOver(ref MSComctlLib.DataObject data, ref int effect, ref short button, ref short shift, ref float x, ref float y, ref short state)
+		{
+			IToolbarEvents_OLEDragOverEvent e = new IToolbarEvents_OLEDragOverEvent(data, effect, button, shift, x, y, state);
+			parent.RaiseOnOLEDragOver(parent, e);
+			data = e.data;
+			effect = e.effect;
+			button = e.button;
+			shift = e.shift;
+			x = e.x;
+			y = e.y;
+			state = e.state;
+		}
+		public virtual void OLECompleteDrag(ref int effect)
+		{
+			IToolbarEvents_OLECompleteDragEvent e = new IToolbarEvents_OLECompleteDragEvent(effect);
+			parent.RaiseOnOLECompleteDrag(parent, e);
+			effect = e.effect;
+		}
+		public virtual void OLESetData(ref MSComctlLib.DataObject data, ref short dataFormat)
+		{
+			IToolbarEvents_OLESetDataEvent e = new IToolbarEvents_OLESetDataEvent(data, dataFormat);
+			parent.RaiseOnOLESetData(parent, e);
+			data = e.data;
+			dataFormat = e.dataFormat;
+		}
+		public virtual void OLEGiveFeedback(ref int effect, ref bool defaultCursors)
+		{
+			IToolbarEvents_OLEGiveFeedbackEvent e = new IToolbarEvents_OLEGiveFeedbackEvent(effect, defaultCursors);
+			parent.RaiseOnOLEGiveFeedback(parent, e);
+			effect = e.effect;
+			defaultCursors = e.defaultCursors;
+		}
+		public virtual void OLEStartDrag(ref MSComctlLib.DataObject data, ref int allowedEffects)
+		{
+			IToolbarEvents_OLEStartDragEvent e = new IToolbarEvents_OLEStartDragEvent(data, allowedEffects);
+			parent.RaiseOnOLEStartDrag(parent, e);
+			data = e.data;
+			allowedEffects = e.allowedEffects;
+		}
+		public virtual void DblClick()
+		{
+			System.EventArgs e = new System.EventArgs();
+			parent.RaiseOnDblClick(parent, e);
+		}
+		public virtual void MouseUp(short button, short shift, int x, int y)
+		{
+			IToolbarEvents_MouseUpEvent e = new IToolbarEvents_MouseUpEvent(button, shift, x, y);
+			parent.RaiseOnMouseUpEvent(parent, e);
+		}
+		public virtual void MouseMove(short button, short shift, int x, int y)
+		{
+			IToolbarEvents_MouseMoveEvent e = new IToolbarEvents_MouseMoveEvent(button, shift, x, y);
+			parent.RaiseOnMouseMoveEvent(parent, e);
+		}
+		public virtual void MouseDown(short button, short shift, int x, int y)
+		{
+			IToolbarEvents_MouseDownEvent e = new IToolbarEvents_MouseDownEvent(button, shift, x, y);
+			parent.RaiseOnMouseDownEvent(parent, e);
+		}
+		public virtual void Click()
+		{
+			System.EventArgs e = new System.EventArgs();
+			parent.RaiseOnClickEvent(parent, e);
+		}
+		public virtual void Change()
+		{
+			System.EventArgs e = new System.EventArgs();
+			parent.RaiseOnChange(parent, e);
+		}
+		public virtual void ButtonClick(MSComctlLib.Button button)
+		{
+			IToolbarEvents_ButtonClickEvent e = new IToolbarEvents_ButtonClickEvent(button);
+			parent.RaiseOnButtonClick(parent, e);
+		}
+	}
+	
+	public class IToolbarEvents_MouseUpEvent
+	{
+		public short button;
+		public short shift;
+		public int x;
+		public int y;
+		
+		public IToolbarEvents_MouseUpEvent(short button, short shift, int x, int y)
+		{
+			this.button = button;
+			this.shift = shift;
+			this.x = x;
+			this.y = y;
+		}
+	}
+	
+	public class IToolbarEvents_MouseMoveEvent
+	{
+		public short button;
+		public short shift;
+		public int x;
+		public int y;
+		
+		public IToolbarEvents_MouseMoveEvent(short button, short shift, int x, int y)
+		{
+			this.button = button;
+			this.shift = shift;
+			this.x = x;
+			this.y = y;
+		}
+	}
+	
+	public class IToolbarEvents_MouseDownEvent
+	{
+		public short button;
+		public short shift;
+		public int x;
+		public int y;
+		
+		public IToolbarEvents_MouseDownEvent(short button, short shift, int x, int y)
+		{
+			this.button = button;
+			this.shift = shift;
+			this.x = x;
+			this.y = y;
+		}
+	}
+	
+	public class IToolbarEvents_ButtonClickEvent
+	{
+		public MSComctlLib.Button button;
+		
+		public IToolbarEvents_ButtonClickEvent(MSComctlLib.Button button)
+		{
+			this.button = button;
+		}
+	}
+	
+	public delegate void IToolbarEvents_ButtonDropDownEventHandler(object sender, IToolbarEvents_ButtonDropDownEvent e);
+	public delegate void IToolbarEvents_ButtonMenuClickEventHandler(object sender, IToolbarEvents_ButtonMenuClickEvent e);
+	public delegate void IToolbarEvents_OLEDragDropEventHandler(object sender, IToolbarEvents_OLEDragDropEvent e);
+	public delegate void IToolbarEvents_OLEDragOverEventHandler(object sender, IToolbarEvents_OLEDragOverEvent e);
+	public delegate void IToolbarEvents_OLECompleteDragEventHandler(object sender, IToolbarEvents_OLECompleteDragEvent e);
+	public delegate void IToolbarEvents_OLESetDataEventHandler(object sender, IToolbarEvents_OLESetDataEvent e);
+	public delegate void IToolbarEvents_OLEGiveFeedbackEventHandler(object sender, IToolbarEvents_OLEGiveFeedbackEvent e);
+	public delegate void IToolbarEvents_OLEStartDragEventHandler(object sender, IToolbarEvents_OLEStartDragEvent e);
+	public delegate void IToolbarEvents_MouseUpEventHandler(object sender, IToolbarEvents_MouseUpEvent e);
+	public delegate void IToolbarEvents_MouseMoveEventHandler(object sender, IToolbarEvents_MouseMoveEvent e);
+	public delegate void IToolbarEvents_MouseDownEventHandler(object sender, IToolbarEvents_MouseDownEvent e);
+	public delegate void IToolbarEvents_ButtonClickEventHandler(object sender, IToolbarEvents_ButtonClickEvent e);
 }
