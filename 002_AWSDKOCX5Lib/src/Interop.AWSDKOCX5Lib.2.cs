@@ -239,6 +239,180 @@ namespace AWSDKOCX5Lib {
         void CallbackTerrainLoadNodeResult(int rc);
     }
 
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DAwSdkOcx5Events_CallbackAddressEventHandler(int rc);
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DAwSdkOcx5Events_CallbackAdminEventHandler(int rc);
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DAwSdkOcx5Events_CallbackAdminWorldListEventHandler(int rc);
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DAwSdkOcx5Events_CallbackAdminWorldResultEventHandler(int rc);
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DAwSdkOcx5Events_CallbackAttributesResetResultEventHandler(int rc);
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DAwSdkOcx5Events_CallbackCellResultEventHandler(int rc);
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DAwSdkOcx5Events_CallbackCitizenAttributesEventHandler(int rc);
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DAwSdkOcx5Events_CallbackCitizenResultEventHandler(int rc);
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DAwSdkOcx5Events_CallbackContactAddEventHandler(int rc);
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DAwSdkOcx5Events_CallbackDeleteAllObjectsResultEventHandler(int rc);
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DAwSdkOcx5Events_CallbackEnterEventHandler(int rc);
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DAwSdkOcx5Events_CallbackImmigrateEventHandler(int rc);
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DAwSdkOcx5Events_CallbackJoinEventHandler(int rc);
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DAwSdkOcx5Events_CallbackLicenseAttributesEventHandler(int rc);
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DAwSdkOcx5Events_CallbackLicenseResultEventHandler(int rc);
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DAwSdkOcx5Events_CallbackLoginEventHandler(int rc);
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DAwSdkOcx5Events_CallbackMaxCallbackEventHandler(int rc);
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DAwSdkOcx5Events_CallbackObjectResultEventHandler(int rc);
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DAwSdkOcx5Events_CallbackPasswordSendEventHandler(int rc);
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DAwSdkOcx5Events_CallbackQueryEventHandler(int rc);
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DAwSdkOcx5Events_CallbackRegisterEventHandler(int rc);
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DAwSdkOcx5Events_CallbackReloadRegistryEventHandler(int rc);
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DAwSdkOcx5Events_CallbackSendFileEventHandler(int rc);
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DAwSdkOcx5Events_CallbackTelegramResultEventHandler(int rc);
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DAwSdkOcx5Events_CallbackTerrainDeleteAllResultEventHandler(int rc);
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DAwSdkOcx5Events_CallbackTerrainLoadNodeResultEventHandler(int rc);
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DAwSdkOcx5Events_CallbackTerrainNextResultEventHandler(int rc);
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DAwSdkOcx5Events_CallbackTerrainSetResultEventHandler(int rc);
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DAwSdkOcx5Events_CallbackWorldListEventHandler(int rc);
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DAwSdkOcx5Events_EventAdminWorldDeleteEventHandler();
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DAwSdkOcx5Events_EventAdminWorldInfoEventHandler();
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DAwSdkOcx5Events_EventAvatarAddEventHandler();
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DAwSdkOcx5Events_EventAvatarChangeEventHandler();
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DAwSdkOcx5Events_EventAvatarClickEventHandler();
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DAwSdkOcx5Events_EventAvatarDeleteEventHandler();
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DAwSdkOcx5Events_EventCellBeginEventHandler();
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DAwSdkOcx5Events_EventCellEndEventHandler();
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DAwSdkOcx5Events_EventCellObjectEventHandler();
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DAwSdkOcx5Events_EventChatEventHandler();
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DAwSdkOcx5Events_EventConsoleMessageEventHandler();
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DAwSdkOcx5Events_EventContactStateEventHandler();
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DAwSdkOcx5Events_EventJoinEventHandler();
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DAwSdkOcx5Events_EventMaxEventEventHandler();
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DAwSdkOcx5Events_EventObjectAddEventHandler();
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DAwSdkOcx5Events_EventObjectClickEventHandler();
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DAwSdkOcx5Events_EventObjectDeleteEventHandler();
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DAwSdkOcx5Events_EventObjectSelectEventHandler();
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DAwSdkOcx5Events_EventSendFileEventHandler();
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DAwSdkOcx5Events_EventTelegramEventHandler();
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DAwSdkOcx5Events_EventTeleportEventHandler();
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DAwSdkOcx5Events_EventTerrainBeginEventHandler();
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DAwSdkOcx5Events_EventTerrainDataEventHandler();
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DAwSdkOcx5Events_EventTerrainEndEventHandler();
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DAwSdkOcx5Events_EventUniverseAttributesEventHandler();
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DAwSdkOcx5Events_EventUrlEventHandler();
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DAwSdkOcx5Events_EventWorldAttributesEventHandler();
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DAwSdkOcx5Events_EventWorldDisconnectEventHandler();
+
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _DAwSdkOcx5Events_EventWorldInfoEventHandler();
+
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     internal sealed partial class _DAwSdkOcx5Events_SinkHelper : _DAwSdkOcx5Events {
         public void CallbackTerrainLoadNodeResult(int rc) {

@@ -213,4 +213,24 @@ namespace AWSDKOCX5Lib
         [DispId(0x13c), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         int AwAddress(int SessionID);
     }
+
+    public enum AW_ATTRIBUTE
+    {
+    }
+
+    public enum AW_EVENT_ATTRIBUTE
+    {
+    }
+
+    public enum AW_CALLBACK
+    {
+    }
+
+    public enum AW_CONNECTION_TYPES
+    {
+    }
+
+    public enum AW_CONNECTION_STATES
+    {
+    }
 }
