@@ -1,5 +1,4 @@
 using System;
-using System.Windows.Forms;
 using AxMSComctlLib;
 using Xunit;
 
@@ -7,12 +6,6 @@ public class AxMSComctlLibTests
 {
     private sealed class StatusPanel : MSComctlLib.Panel
     {
-    }
-
-    private static void AssertNoControl(string name, Action call)
-    {
-        var error = Assert.Throws<AxHost.InvalidActiveXStateException>(call);
-        Assert.Contains(name, error.ToString());
     }
 
     [Fact]
@@ -28,7 +21,7 @@ public class AxMSComctlLibTests
         new AxProgressBarEventMulticaster(bar).OLEDragOver(ref data, ref effect, ref button, ref shift, ref x, ref y, ref state);
         Assert.Same(bar, sender);
         Assert.Equal(3, effect);
-        AssertNoControl("hWnd", () => { var h = bar.hWnd; });
+        NoControl.Refuses("hWnd", () => { var h = bar.hWnd; });
     }
 
     [Fact]
@@ -41,7 +34,7 @@ public class AxMSComctlLibTests
         new AxSliderEventMulticaster(slider).KeyDown(ref keyCode, 2);
         Assert.Same(slider, sender);
         Assert.Equal(39, keyCode);
-        AssertNoControl("GetNumTicks", () => { var n = slider.GetNumTicks; });
+        NoControl.Refuses("GetNumTicks", () => { var n = slider.GetNumTicks; });
     }
 
     [Fact]
@@ -61,7 +54,7 @@ public class AxMSComctlLibTests
         Assert.Equal(0, keyAscii);
         Assert.Equal(1, effect);
         Assert.False(defaultCursors);
-        AssertNoControl("GetFirstVisible", () => combo.GetFirstVisible());
+        NoControl.Refuses("GetFirstVisible", () => combo.GetFirstVisible());
     }
 
     [Fact]
@@ -80,6 +73,6 @@ public class AxMSComctlLibTests
         Assert.Same(statusBar, sender);
         Assert.Same(panel, clicked);
         Assert.Equal(2, effect);
-        AssertNoControl("AboutBox", () => statusBar.AboutBox());
+        NoControl.Refuses("AboutBox", () => statusBar.AboutBox());
     }
 }

@@ -1,5 +1,4 @@
 using System;
-using System.Windows.Forms;
 using AxMSComctlLib;
 using Xunit;
 
@@ -38,7 +37,6 @@ public class AxToolbarTests
         Assert.Same(button, clicked);
         Assert.Same(menu, chosen);
         Assert.Equal(2, effect);
-        var error = Assert.Throws<AxHost.InvalidActiveXStateException>(() => { var c = toolbar.CtlControls; });
-        Assert.Contains("CtlControls", error.ToString());
+        NoControl.Refuses("CtlControls", () => { var c = toolbar.CtlControls; });
     }
 }

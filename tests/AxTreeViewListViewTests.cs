@@ -1,5 +1,4 @@
 using System;
-using System.Windows.Forms;
 using AxMSComctlLib;
 using Xunit;
 
@@ -11,12 +10,6 @@ public class AxTreeViewListViewTests
 
     private sealed class ListRow : MSComctlLib.ListItem
     {
-    }
-
-    private static void AssertNoControl(string name, Action call)
-    {
-        var error = Assert.Throws<AxHost.InvalidActiveXStateException>(call);
-        Assert.Contains(name, error.ToString());
     }
 
     [Fact]
@@ -36,7 +29,7 @@ public class AxTreeViewListViewTests
         Assert.Same(tree, sender);
         Assert.Same(node, clicked);
         Assert.Equal(1, cancel);
-        AssertNoControl("HitTest", () => tree.HitTest(1, 2));
+        NoControl.Refuses("HitTest", () => tree.HitTest(1, 2));
     }
 
     [Fact]
@@ -55,6 +48,6 @@ public class AxTreeViewListViewTests
         Assert.Same(list, sender);
         Assert.Same(item, clicked);
         Assert.Equal(1, cancel);
-        AssertNoControl("FindItem", () => list.FindItem("a"));
+        NoControl.Refuses("FindItem", () => list.FindItem("a"));
     }
 }

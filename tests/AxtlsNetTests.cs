@@ -1,16 +1,9 @@
 using System;
-using System.Windows.Forms;
 using AxtlsNet;
 using Xunit;
 
 public class AxtlsNetTests
 {
-    private static void AssertNoControl(string name, Action call)
-    {
-        var error = Assert.Throws<AxHost.InvalidActiveXStateException>(call);
-        Assert.Contains(name, error.ToString());
-    }
-
     [Fact]
     public void HttpEventsReachHandlersAndForwardingNeedsTheControl()
     {
@@ -26,9 +19,9 @@ public class AxtlsNetTests
         Assert.Same(http, sender);
         Assert.Equal("<p>", packet);
         Assert.Equal(7, state);
-        AssertNoControl("FieldCount", () => { var n = http.FieldCount; });
+        NoControl.Refuses("FieldCount", () => { var n = http.FieldCount; });
         string url = "http://localhost/";
-        AssertNoControl("Retrieve", () => http.Retrieve(ref url));
+        NoControl.Refuses("Retrieve", () => http.Retrieve(ref url));
     }
 
     [Fact]
@@ -41,7 +34,7 @@ public class AxtlsNetTests
         new AxChatEventMulticaster(chat).MessageArrival(ref from, ref text, ref kind);
         Assert.Same(chat, sender);
         Assert.Equal("bob said hello", text);
-        AssertNoControl("StartHost", () => chat.StartHost());
+        NoControl.Refuses("StartHost", () => chat.StartHost());
     }
 
     [Fact]
@@ -54,6 +47,6 @@ public class AxtlsNetTests
         new AxFileXFerEventMulticaster(transfer).ConnectionRequest(ref request);
         Assert.Same(transfer, sender);
         Assert.Equal(42, request);
-        AssertNoControl("SendFile", () => transfer.SendFile());
+        NoControl.Refuses("SendFile", () => transfer.SendFile());
     }
 }
