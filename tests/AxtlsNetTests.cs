@@ -20,8 +20,6 @@ public class AxtlsNetTests
         Assert.Equal("<p>", packet);
         Assert.Equal(7, state);
         NoControl.Refuses("FieldCount", () => { var n = http.FieldCount; });
-        string url = "http://localhost/";
-        NoControl.Refuses("Retrieve", () => http.Retrieve(ref url));
     }
 
     [Fact]

@@ -2,9 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.ComponentModel;
-using System.Drawing;
 using System.Windows.Forms;
-using System.Windows.Forms.Design;
 
 namespace AxMSComctlLib
 {
@@ -22,70 +20,6 @@ namespace AxMSComctlLib
             SetAboutBoxDelegate(new AxHost.AboutBoxDelegate(AboutBox));
         }
         
-        #region IStatusBar Methods
-        
-        [System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        [DispId(1551)]
-        public virtual MSComctlLib.OLEDropConstants OLEDropMode
-        {
-            get
-            {
-                if (ocx == null)
-                {
-                    throw new AxHost.InvalidActiveXStateException("OLEDropMode", AxHost.ActiveXInvokeKind.PropertyGet);
-                }
-                return ocx.OLEDropMode;
-            }
-            set
-            {
-                if (ocx == null)
-                {
-                    throw new AxHost.InvalidActiveXStateException("OLEDropMode", AxHost.ActiveXInvokeKind.PropertySet);
-                }
-                ocx.OLEDropMode = value;
-            }
-        }
-
-        [DispId(-514)]
-        [System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        [System.ComponentModel.Browsable(true)]
-        public override bool Enabled
-        {
-            get
-            {
-                if ((ocx != null) && PropsValid())
-                {
-                    return ocx.Enabled;
-                }
-                return base.Enabled;
-            }
-            set
-            {
-                base.Enabled = value;
-                if (ocx != null)
-                {
-                    ocx.Enabled = value;
-                }
-            }
-        }
-
-        [DispId(-515)]
-        [System.ComponentModel.Browsable(false)]
-        [System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        [ComAliasName("System.Int32")]
-        public virtual int hWnd
-        {
-            get
-            {
-                if (ocx == null)
-                {
-                    throw new AxHost.InvalidActiveXStateException("hWnd", AxHost.ActiveXInvokeKind.PropertyGet);
-                }
-                return ocx.hWnd;
-            }
-        }
-        #endregion
-
         #region IStatusBar Events
         
         private IStatusBarEvents_OLEDragDropEventHandler OLEDragDropEvent = null;
@@ -309,15 +243,6 @@ namespace AxMSComctlLib
             }
         }
         #endregion
-        public virtual void CtlRefresh()
-        {
-            if (ocx == null)
-            {
-                throw new AxHost.InvalidActiveXStateException("CtlRefresh", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            ocx.Refresh();
-        }
-
         public virtual void AboutBox()
         {
             if (ocx == null)
@@ -325,15 +250,6 @@ namespace AxMSComctlLib
                 throw new AxHost.InvalidActiveXStateException("AboutBox", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             ocx.AboutBox();
-        }
-        
-        public virtual void OLEDrag()
-        {
-            if (ocx == null)
-            {
-                throw new AxHost.InvalidActiveXStateException("OLEDrag", AxHost.ActiveXInvokeKind.MethodInvoke);
-            }
-            ocx.OLEDrag();
         }
         
         ///<summary>

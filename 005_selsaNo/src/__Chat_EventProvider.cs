@@ -85,8 +85,8 @@ namespace selsaNo
             }
         }
 
-        // The finalization step: unadvises every helper still listed and drops the connection point
-        // and the helper list, as the remove of the last helper does.
+        // The finalization step: unadvises every helper still listed, then drops the connection point
+        // and the helper list. Unlike the remove of the last helper, it does not release the connection point.
         private void Teardown()
         {
             System.Threading.Monitor.Enter(this);

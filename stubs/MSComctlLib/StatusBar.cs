@@ -7,12 +7,7 @@ namespace MSComctlLib
 {
     public interface IStatusBar
     {
-        bool Enabled { get; set; }
-        int hWnd { get; }
-        OLEDropConstants OLEDropMode { get; set; }
-        void Refresh();
         void AboutBox();
-        void OLEDrag();
     }
 
     public interface IStatusBarEvents
