@@ -17,6 +17,8 @@ public class SelsaNoTests
         int terminated = 0;
         __Chat_MessageArrivalEventHandler onMessage = (ref string sender, ref string message, ref string type) => { got = sender + ": " + message; message = "read"; };
         __Chat_TerminatedEventHandler onTerminated = (ref string why) => terminated++;
+        // A remove with no helper listed, before the first add or after Dispose, does nothing.
+        provider.MessageArrival -= onMessage;
         provider.MessageArrival += onMessage;
         provider.Terminated += onTerminated;
         Assert.Equal(2, source.Sinks.Count);
@@ -40,6 +42,7 @@ public class SelsaNoTests
         Assert.Single(source.Sinks);
         ((IDisposable) provider).Dispose();
         Assert.Empty(source.Sinks);
+        provider.Terminated -= onTerminated;
     }
 
     [Fact]

@@ -48,6 +48,8 @@ namespace Tests
             var events = this.Provider();
             int calls = 0;
             _IAwSdkEvents_EventChatEventHandler handler = () => calls++;
+            // A remove with no helper listed, before the first add or after the last remove, does nothing.
+            events.EventChat -= handler;
             events.EventChat += handler;
             events.EventChat += handler;
             Assert.Equal(2, this.source.Sinks.Count);
@@ -56,6 +58,7 @@ namespace Tests
             this.Fire(s => s.EventChat());
             Assert.Equal(1, calls);
 
+            events.EventChat -= handler;
             events.EventChat -= handler;
             Assert.Empty(this.source.Sinks);
             Assert.Null(events.GetType().GetField("m_ConnectionPoint", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(events));

@@ -1744,9 +1744,10 @@ namespace WeldeRo
             Monitor.Enter(this);
             try
             {
-                // The count is read once and covers helpers of every event kind. The loop breaks
-                // right after RemoveAt, so the shrunken list is never indexed with the old bound.
-                int count = this.m_aEventSinkHelpers.Count;
+                // The count is read once and covers helpers of every event kind; with no list, before
+                // the first add or after the last remove, it is 0 and the remove does nothing. The loop
+                // breaks right after RemoveAt, so the shrunken list is never indexed with the old bound.
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     _IAwSdkEvents_SinkHelper helper = (_IAwSdkEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -1789,7 +1790,7 @@ namespace WeldeRo
             Monitor.Enter(this);
             try
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     _IAwSdkEvents_SinkHelper helper = (_IAwSdkEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -1825,7 +1826,7 @@ namespace WeldeRo
             Monitor.Enter(this);
             try
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     _IAwSdkEvents_SinkHelper helper = (_IAwSdkEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -1860,7 +1861,7 @@ namespace WeldeRo
             Monitor.Enter(this);
             try
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     _IAwSdkEvents_SinkHelper helper = (_IAwSdkEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -1895,7 +1896,7 @@ namespace WeldeRo
             Monitor.Enter(this);
             try
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     _IAwSdkEvents_SinkHelper helper = (_IAwSdkEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -1929,7 +1930,7 @@ namespace WeldeRo
             Monitor.Enter(this);
             try
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     _IAwSdkEvents_SinkHelper helper = (_IAwSdkEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -1963,7 +1964,7 @@ namespace WeldeRo
             Monitor.Enter(this);
             try
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     _IAwSdkEvents_SinkHelper helper = (_IAwSdkEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -1997,7 +1998,7 @@ namespace WeldeRo
             Monitor.Enter(this);
             try
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     _IAwSdkEvents_SinkHelper helper = (_IAwSdkEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -2032,7 +2033,7 @@ namespace WeldeRo
             Monitor.Enter(this);
             try
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     _IAwSdkEvents_SinkHelper helper = (_IAwSdkEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -2064,7 +2065,7 @@ namespace WeldeRo
             Monitor.Enter(this);
             try
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 // The bound is fixed at entry, and the loop ends either at the first match or
                 // after checking every helper once.
                 for (int i = 0; i < count; i++)
@@ -2098,7 +2099,7 @@ namespace WeldeRo
             Monitor.Enter(this);
             try
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     _IAwSdkEvents_SinkHelper helper = (_IAwSdkEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -2130,7 +2131,7 @@ namespace WeldeRo
             Monitor.Enter(this);
             try
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     _IAwSdkEvents_SinkHelper helper = (_IAwSdkEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -2165,7 +2166,7 @@ namespace WeldeRo
             Monitor.Enter(this);
             try
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     _IAwSdkEvents_SinkHelper helper = (_IAwSdkEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -2197,7 +2198,7 @@ namespace WeldeRo
             Monitor.Enter(this);
             try
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     _IAwSdkEvents_SinkHelper helper = (_IAwSdkEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -2231,7 +2232,7 @@ namespace WeldeRo
             Monitor.Enter(this);
             try
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     _IAwSdkEvents_SinkHelper helper = (_IAwSdkEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -2263,7 +2264,7 @@ namespace WeldeRo
             Monitor.Enter(this);
             try
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     _IAwSdkEvents_SinkHelper helper = (_IAwSdkEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -2298,7 +2299,7 @@ namespace WeldeRo
             Monitor.Enter(this);
             try
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     _IAwSdkEvents_SinkHelper helper = (_IAwSdkEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -2330,7 +2331,7 @@ namespace WeldeRo
             Monitor.Enter(this);
             try
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     _IAwSdkEvents_SinkHelper helper = (_IAwSdkEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -2364,7 +2365,7 @@ namespace WeldeRo
             Monitor.Enter(this);
             try
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     // Every list entry is a sink helper because only the add methods insert into
@@ -2398,7 +2399,7 @@ namespace WeldeRo
             Monitor.Enter(this);
             try
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     _IAwSdkEvents_SinkHelper helper = (_IAwSdkEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -2430,7 +2431,7 @@ namespace WeldeRo
             Monitor.Enter(this);
             try
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     _IAwSdkEvents_SinkHelper helper = (_IAwSdkEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -2464,7 +2465,7 @@ namespace WeldeRo
             Monitor.Enter(this);
             try
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     _IAwSdkEvents_SinkHelper helper = (_IAwSdkEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -2496,7 +2497,7 @@ namespace WeldeRo
             Monitor.Enter(this);
             try
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     _IAwSdkEvents_SinkHelper helper = (_IAwSdkEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -2530,7 +2531,7 @@ namespace WeldeRo
             Monitor.Enter(this);
             try
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     _IAwSdkEvents_SinkHelper helper = (_IAwSdkEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -2562,7 +2563,7 @@ namespace WeldeRo
             Monitor.Enter(this);
             try
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     _IAwSdkEvents_SinkHelper helper = (_IAwSdkEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -2594,7 +2595,7 @@ namespace WeldeRo
             Monitor.Enter(this);
             try
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     _IAwSdkEvents_SinkHelper helper = (_IAwSdkEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -2628,7 +2629,7 @@ namespace WeldeRo
             Monitor.Enter(this);
             try
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     _IAwSdkEvents_SinkHelper helper = (_IAwSdkEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -2662,7 +2663,7 @@ namespace WeldeRo
             Monitor.Enter(this);
             try
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     _IAwSdkEvents_SinkHelper helper = (_IAwSdkEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -2694,7 +2695,7 @@ namespace WeldeRo
             Monitor.Enter(this);
             try
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     _IAwSdkEvents_SinkHelper helper = (_IAwSdkEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -2727,7 +2728,7 @@ namespace WeldeRo
             Monitor.Enter(this);
             try
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     _IAwSdkEvents_SinkHelper helper = (_IAwSdkEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -2761,7 +2762,7 @@ namespace WeldeRo
             Monitor.Enter(this);
             try
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     _IAwSdkEvents_SinkHelper helper = (_IAwSdkEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -2793,7 +2794,7 @@ namespace WeldeRo
             Monitor.Enter(this);
             try
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     _IAwSdkEvents_SinkHelper helper = (_IAwSdkEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -2827,7 +2828,7 @@ namespace WeldeRo
             Monitor.Enter(this);
             try
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     _IAwSdkEvents_SinkHelper helper = (_IAwSdkEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -2859,7 +2860,7 @@ namespace WeldeRo
             Monitor.Enter(this);
             try
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     _IAwSdkEvents_SinkHelper helper = (_IAwSdkEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -2891,7 +2892,7 @@ namespace WeldeRo
             Monitor.Enter(this);
             try
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     _IAwSdkEvents_SinkHelper helper = (_IAwSdkEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -2926,7 +2927,7 @@ namespace WeldeRo
             Monitor.Enter(this);
             try
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     _IAwSdkEvents_SinkHelper helper = (_IAwSdkEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -2958,7 +2959,7 @@ namespace WeldeRo
             Monitor.Enter(this);
             try
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     _IAwSdkEvents_SinkHelper helper = (_IAwSdkEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -2990,7 +2991,7 @@ namespace WeldeRo
             Monitor.Enter(this);
             try
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     _IAwSdkEvents_SinkHelper helper = (_IAwSdkEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -3022,7 +3023,7 @@ namespace WeldeRo
             Monitor.Enter(this);
             try
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     _IAwSdkEvents_SinkHelper helper = (_IAwSdkEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -3056,7 +3057,7 @@ namespace WeldeRo
             Monitor.Enter(this);
             try
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     _IAwSdkEvents_SinkHelper helper = (_IAwSdkEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -3088,7 +3089,7 @@ namespace WeldeRo
             Monitor.Enter(this);
             try
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     _IAwSdkEvents_SinkHelper helper = (_IAwSdkEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -3120,7 +3121,7 @@ namespace WeldeRo
             Monitor.Enter(this);
             try
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     _IAwSdkEvents_SinkHelper helper = (_IAwSdkEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -3154,7 +3155,7 @@ namespace WeldeRo
             Monitor.Enter(this);
             try
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     _IAwSdkEvents_SinkHelper helper = (_IAwSdkEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -3186,7 +3187,7 @@ namespace WeldeRo
             Monitor.Enter(this);
             try
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     _IAwSdkEvents_SinkHelper helper = (_IAwSdkEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -3220,7 +3221,7 @@ namespace WeldeRo
             Monitor.Enter(this);
             try
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     _IAwSdkEvents_SinkHelper helper = (_IAwSdkEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -3252,7 +3253,7 @@ namespace WeldeRo
             Monitor.Enter(this);
             try
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     _IAwSdkEvents_SinkHelper helper = (_IAwSdkEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -3284,7 +3285,7 @@ namespace WeldeRo
             Monitor.Enter(this);
             try
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     _IAwSdkEvents_SinkHelper helper = (_IAwSdkEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -3318,7 +3319,7 @@ namespace WeldeRo
             {
                 // Example: with no helpers but a live list, the count is 0, the loop body never
                 // runs, and the method returns with no change.
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     _IAwSdkEvents_SinkHelper helper = (_IAwSdkEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -3350,7 +3351,7 @@ namespace WeldeRo
             Monitor.Enter(this);
             try
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     _IAwSdkEvents_SinkHelper helper = (_IAwSdkEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -3382,7 +3383,7 @@ namespace WeldeRo
             Monitor.Enter(this);
             try
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     _IAwSdkEvents_SinkHelper helper = (_IAwSdkEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -3414,7 +3415,7 @@ namespace WeldeRo
             Monitor.Enter(this);
             try
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     _IAwSdkEvents_SinkHelper helper = (_IAwSdkEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -3448,7 +3449,7 @@ namespace WeldeRo
             Monitor.Enter(this);
             try
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     _IAwSdkEvents_SinkHelper helper = (_IAwSdkEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -3480,7 +3481,7 @@ namespace WeldeRo
             Monitor.Enter(this);
             try
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     _IAwSdkEvents_SinkHelper helper = (_IAwSdkEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -3512,7 +3513,7 @@ namespace WeldeRo
             Monitor.Enter(this);
             try
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     _IAwSdkEvents_SinkHelper helper = (_IAwSdkEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -3544,7 +3545,7 @@ namespace WeldeRo
             Monitor.Enter(this);
             try
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     _IAwSdkEvents_SinkHelper helper = (_IAwSdkEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -3578,7 +3579,7 @@ namespace WeldeRo
             Monitor.Enter(this);
             try
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     _IAwSdkEvents_SinkHelper helper = (_IAwSdkEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -3610,7 +3611,7 @@ namespace WeldeRo
             Monitor.Enter(this);
             try
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     _IAwSdkEvents_SinkHelper helper = (_IAwSdkEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -3642,7 +3643,7 @@ namespace WeldeRo
             Monitor.Enter(this);
             try
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     _IAwSdkEvents_SinkHelper helper = (_IAwSdkEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -3674,7 +3675,7 @@ namespace WeldeRo
             Monitor.Enter(this);
             try
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     // The list may hold helpers for any event, and the field check below is what
@@ -3708,7 +3709,7 @@ namespace WeldeRo
             Monitor.Enter(this);
             try
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     _IAwSdkEvents_SinkHelper helper = (_IAwSdkEvents_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -3741,7 +3742,7 @@ namespace WeldeRo
             Monitor.Enter(this);
             try
             {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     _IAwSdkEvents_SinkHelper helper = (_IAwSdkEvents_SinkHelper) this.m_aEventSinkHelpers[i];

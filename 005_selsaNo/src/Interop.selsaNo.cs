@@ -195,7 +195,7 @@ namespace selsaNo
             System.Threading.Monitor.Enter(this);
             try
             {
-                int len = this.m_aEventSinkHelpers.Count;
+                int len = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 int i = 0;
                 if (0 < len) {
 
@@ -255,7 +255,7 @@ namespace selsaNo
             System.Threading.Monitor.Enter(this);
             try
             {
-                int len = this.m_aEventSinkHelpers.Count;
+                int len = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 int i = 0;
                 if (0 < len) {
 
@@ -315,7 +315,7 @@ namespace selsaNo
             System.Threading.Monitor.Enter(this);
             try
             {
-                int len = this.m_aEventSinkHelpers.Count;
+                int len = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 int i = 0;
                 if (0 < len) {
 
@@ -375,7 +375,7 @@ namespace selsaNo
             System.Threading.Monitor.Enter(this);
             try
             {
-                int len = this.m_aEventSinkHelpers.Count;
+                int len = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 int i = 0;
                 if (0 < len) {
 
@@ -435,7 +435,7 @@ namespace selsaNo
             System.Threading.Monitor.Enter(this);
             try
             {
-                int len = this.m_aEventSinkHelpers.Count;
+                int len = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 int i = 0;
                 if (0 < len) {
 
@@ -495,7 +495,7 @@ namespace selsaNo
             System.Threading.Monitor.Enter(this);
             try
             {
-                int len = this.m_aEventSinkHelpers.Count;
+                int len = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 int i = 0;
                 if (0 < len) {
 
@@ -555,7 +555,7 @@ namespace selsaNo
             System.Threading.Monitor.Enter(this);
             try
             {
-                int len = this.m_aEventSinkHelpers.Count;
+                int len = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 int i = 0;
                 if (0 < len) {
 
@@ -615,7 +615,7 @@ namespace selsaNo
             System.Threading.Monitor.Enter(this);
             try
             {
-                int len = this.m_aEventSinkHelpers.Count;
+                int len = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 int i = 0;
                 if (0 < len) {
 
@@ -675,7 +675,7 @@ namespace selsaNo
             System.Threading.Monitor.Enter(this);
             try
             {
-                int len = this.m_aEventSinkHelpers.Count;
+                int len = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 int i = 0;
                 if (0 < len) {
 
@@ -735,7 +735,7 @@ namespace selsaNo
             System.Threading.Monitor.Enter(this);
             try
             {
-                int len = this.m_aEventSinkHelpers.Count;
+                int len = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 int i = 0;
                 if (0 < len) {
 
@@ -795,7 +795,7 @@ namespace selsaNo
             System.Threading.Monitor.Enter(this);
             try
             {
-                int len = this.m_aEventSinkHelpers.Count;
+                int len = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 int i = 0;
                 if (0 < len) {
 
@@ -855,7 +855,7 @@ namespace selsaNo
             System.Threading.Monitor.Enter(this);
             try
             {
-                int len = this.m_aEventSinkHelpers.Count;
+                int len = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 int i = 0;
                 if (0 < len) {
 
