@@ -1,7 +1,7 @@
 /*
  * Stand-in for the common-controls type library (MSComctlLib): what several of its controls share.
  * This machine has no COM and the library can't be had, so only the declarations that the
- * 003_AxMSComctlLib wrappers and multicasters name are here. No member of the enums is referenced:
+ * AxMSComctlLib wrappers and multicasters name are here. No member of the enums is referenced:
  * they are left empty.
  */
 namespace MSComctlLib
