@@ -44,13 +44,11 @@ namespace WeldeRo
         private void Init()
         {
             UCOMIConnectionPoint point = null;
-            // The Guid(byte[]) constructor takes exactly sixteen bytes. This value names the
-            // outgoing interface whose connection point the container is asked for.
-            Guid iID = new Guid(new byte[] { 0xa3, 0x42, 0xc6, 210, 0x9d, 100, 0xec, 0x4b, 0x85, 0x1d, 0x63, 0xef, 80, 0xd6, 190, 0x5f });
+            Guid iID = typeof(_IAwSdkEvents).GUID;
             // If this call throws, m_ConnectionPoint stays null and the list is untouched, so the
             // next add simply retries Init.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref iID, out point);
-            this.m_ConnectionPoint = (UCOMIConnectionPoint) point;
+            this.m_ConnectionPoint = point;
             // The list is created only after the lookup has returned, so a failed lookup leaves
             // both connection fields as they were.
             this.m_aEventSinkHelpers = new ArrayList();

@@ -72,293 +72,261 @@ namespace WeldeRo
         public _IAwSdkEvents_EventAvatarChangeEventHandler m_EventAvatarChangeDelegate;
         public _IAwSdkEvents_EventAvatarAddEventHandler m_EventAvatarAddDelegate;
         public int m_dwCookie;
-        public void CallbackTerrainLoadNodeResult(int a)
+        public void CallbackTerrainLoadNodeResult(int rc)
         {
             if (m_CallbackTerrainLoadNodeResultDelegate != null)
             {
-                m_CallbackTerrainLoadNodeResultDelegate.Invoke(a);
+                m_CallbackTerrainLoadNodeResultDelegate.Invoke(rc);
                 return;
             }
-            return;
         }
-        public void CallbackTerrainDeleteAllResult(int a)
+        public void CallbackTerrainDeleteAllResult(int rc)
         {
             if (m_CallbackTerrainDeleteAllResultDelegate != null)
             {
-                m_CallbackTerrainDeleteAllResultDelegate.Invoke(a);
+                m_CallbackTerrainDeleteAllResultDelegate.Invoke(rc);
                 return;
             }
-            return;
         }
-        public void CallbackTerrainNextResult(int a)
+        public void CallbackTerrainNextResult(int rc)
         {
             if (m_CallbackTerrainNextResultDelegate != null)
             {
-                m_CallbackTerrainNextResultDelegate.Invoke(a);
+                m_CallbackTerrainNextResultDelegate.Invoke(rc);
                 return;
             }
-            return;
         }
-        public void CallbackTerrainSetResult(int a)
+        public void CallbackTerrainSetResult(int rc)
         {
             if (m_CallbackTerrainSetResultDelegate != null)
             {
-                m_CallbackTerrainSetResultDelegate.Invoke(a);
+                m_CallbackTerrainSetResultDelegate.Invoke(rc);
                 return;
             }
-            return;
         }
-        public void CallbackTelegramResult(int a)
+        public void CallbackTelegramResult(int rc)
         {
             if (m_CallbackTelegramResultDelegate != null)
             {
-                m_CallbackTelegramResultDelegate.Invoke(a);
+                m_CallbackTelegramResultDelegate.Invoke(rc);
                 return;
             }
-            return;
         }
-        public void CallbackContactAdd(int a)
+        public void CallbackContactAdd(int rc)
         {
             if (m_CallbackContactAddDelegate != null)
             {
-                m_CallbackContactAddDelegate.Invoke(a);
+                m_CallbackContactAddDelegate.Invoke(rc);
                 return;
             }
-            return;
         }
-        public void CallbackAdmin(int a)
+        public void CallbackAdmin(int rc)
         {
             if (m_CallbackAdminDelegate != null)
             {
-                m_CallbackAdminDelegate.Invoke(a);
+                m_CallbackAdminDelegate.Invoke(rc);
                 return;
             }
-            return;
         }
-        public void CallbackAttributesResetResult(int a)
+        public void CallbackAttributesResetResult(int rc)
         {
             if (m_CallbackAttributesResetResultDelegate != null)
             {
-                m_CallbackAttributesResetResultDelegate.Invoke(a);
+                m_CallbackAttributesResetResultDelegate.Invoke(rc);
                 return;
             }
-            return;
         }
-        public void CallbackReloadRegistry(int a)
+        public void CallbackReloadRegistry(int rc)
         {
             if (m_CallbackReloadRegistryDelegate != null)
             {
-                m_CallbackReloadRegistryDelegate.Invoke(a);
+                m_CallbackReloadRegistryDelegate.Invoke(rc);
                 return;
             }
-            return;
         }
-        public void CallbackCellResult(int a)
+        public void CallbackCellResult(int rc)
         {
             if (m_CallbackCellResultDelegate != null)
             {
-                m_CallbackCellResultDelegate.Invoke(a);
+                m_CallbackCellResultDelegate.Invoke(rc);
                 return;
             }
-            return;
         }
-        public void CallbackDeleteAllObjectsResult(int a)
+        public void CallbackDeleteAllObjectsResult(int rc)
         {
             if (m_CallbackDeleteAllObjectsResultDelegate != null)
             {
-                m_CallbackDeleteAllObjectsResultDelegate.Invoke(a);
+                m_CallbackDeleteAllObjectsResultDelegate.Invoke(rc);
                 return;
             }
-            return;
         }
-        public void CallbackAdminWorldResult(int a)
+        public void CallbackAdminWorldResult(int rc)
         {
             if (m_CallbackAdminWorldResultDelegate != null)
             {
-                m_CallbackAdminWorldResultDelegate.Invoke(a);
+                m_CallbackAdminWorldResultDelegate.Invoke(rc);
                 return;
             }
-            return;
         }
-        public void CallbackAdminWorldList(int a)
+        public void CallbackAdminWorldList(int rc)
         {
             if (m_CallbackAdminWorldListDelegate != null)
             {
-                m_CallbackAdminWorldListDelegate.Invoke(a);
+                m_CallbackAdminWorldListDelegate.Invoke(rc);
                 return;
             }
-            return;
         }
-        public void CallbackWorldEjectionResult(int a)
+        public void CallbackWorldEjectionResult(int rc)
         {
             if (m_CallbackWorldEjectionResultDelegate != null)
             {
-                m_CallbackWorldEjectionResultDelegate.Invoke(a);
+                m_CallbackWorldEjectionResultDelegate.Invoke(rc);
                 return;
             }
-            return;
         }
-        public void CallbackWorldEjection(int a)
+        public void CallbackWorldEjection(int rc)
         {
             if (m_CallbackWorldEjectionDelegate != null)
             {
-                m_CallbackWorldEjectionDelegate.Invoke(a);
+                m_CallbackWorldEjectionDelegate.Invoke(rc);
                 return;
             }
-            return;
         }
-        public void CallbackUniverseEjectionResult(int a)
+        public void CallbackUniverseEjectionResult(int rc)
         {
             if (m_CallbackUniverseEjectionResultDelegate != null)
             {
-                m_CallbackUniverseEjectionResultDelegate.Invoke(a);
+                m_CallbackUniverseEjectionResultDelegate.Invoke(rc);
                 return;
             }
-            return;
         }
-        public void CallbackUniverseEjection(int a)
+        public void CallbackUniverseEjection(int rc)
         {
             if (m_CallbackUniverseEjectionDelegate != null)
             {
-                m_CallbackUniverseEjectionDelegate.Invoke(a);
+                m_CallbackUniverseEjectionDelegate.Invoke(rc);
                 return;
             }
-            return;
         }
-        public void CallbackRegister(int a)
+        public void CallbackRegister(int rc)
         {
             if (m_CallbackRegisterDelegate != null)
             {
-                m_CallbackRegisterDelegate.Invoke(a);
+                m_CallbackRegisterDelegate.Invoke(rc);
                 return;
             }
-            return;
         }
-        public void CallbackImmigrate(int a)
+        public void CallbackImmigrate(int rc)
         {
             if (m_CallbackImmigrateDelegate != null)
             {
-                m_CallbackImmigrateDelegate.Invoke(a);
+                m_CallbackImmigrateDelegate.Invoke(rc);
                 return;
             }
-            return;
         }
-        public void CallbackPasswordSend(int a)
+        public void CallbackPasswordSend(int rc)
         {
             if (m_CallbackPasswordSendDelegate != null)
             {
-                m_CallbackPasswordSendDelegate.Invoke(a);
+                m_CallbackPasswordSendDelegate.Invoke(rc);
                 return;
             }
-            return;
         }
-        public void CallbackJoin(int a)
+        public void CallbackJoin(int rc)
         {
             if (m_CallbackJoinDelegate != null)
             {
-                m_CallbackJoinDelegate.Invoke(a);
+                m_CallbackJoinDelegate.Invoke(rc);
                 return;
             }
-            return;
         }
-        public void CallbackSendFile(int a)
+        public void CallbackSendFile(int rc)
         {
             if (m_CallbackSendFileDelegate != null)
             {
-                m_CallbackSendFileDelegate.Invoke(a);
+                m_CallbackSendFileDelegate.Invoke(rc);
                 return;
             }
-            return;
         }
-        public void CallbackWorldList(int a)
+        public void CallbackWorldList(int rc)
         {
             if (m_CallbackWorldListDelegate != null)
             {
-                m_CallbackWorldListDelegate.Invoke(a);
+                m_CallbackWorldListDelegate.Invoke(rc);
                 return;
             }
-            return;
         }
-        public void CallbackQuery(int a)
+        public void CallbackQuery(int rc)
         {
             if (m_CallbackQueryDelegate != null)
             {
-                m_CallbackQueryDelegate.Invoke(a);
+                m_CallbackQueryDelegate.Invoke(rc);
                 return;
             }
-            return;
         }
-        public void CallbackCitizenResult(int a)
+        public void CallbackCitizenResult(int rc)
         {
             if (m_CallbackCitizenResultDelegate != null)
             {
-                m_CallbackCitizenResultDelegate.Invoke(a);
+                m_CallbackCitizenResultDelegate.Invoke(rc);
                 return;
             }
-            return;
         }
-        public void CallbackCitizenAttributes(int a)
+        public void CallbackCitizenAttributes(int rc)
         {
             if (m_CallbackCitizenAttributesDelegate != null)
             {
-                m_CallbackCitizenAttributesDelegate.Invoke(a);
+                m_CallbackCitizenAttributesDelegate.Invoke(rc);
                 return;
             }
-            return;
         }
-        public void CallbackLicenseResult(int a)
+        public void CallbackLicenseResult(int rc)
         {
             if (m_CallbackLicenseResultDelegate != null)
             {
-                m_CallbackLicenseResultDelegate.Invoke(a);
+                m_CallbackLicenseResultDelegate.Invoke(rc);
                 return;
             }
-            return;
         }
-        public void CallbackLicenseAttributes(int a)
+        public void CallbackLicenseAttributes(int rc)
         {
             if (m_CallbackLicenseAttributesDelegate != null)
             {
-                m_CallbackLicenseAttributesDelegate.Invoke(a);
+                m_CallbackLicenseAttributesDelegate.Invoke(rc);
                 return;
             }
-            return;
         }
-        public void CallbackObjectResult(int a)
+        public void CallbackObjectResult(int rc)
         {
             if (m_CallbackObjectResultDelegate != null)
             {
-                m_CallbackObjectResultDelegate.Invoke(a);
+                m_CallbackObjectResultDelegate.Invoke(rc);
                 return;
             }
-            return;
         }
-        public void CallbackEnter(int a)
+        public void CallbackEnter(int rc)
         {
             if (m_CallbackEnterDelegate != null)
             {
-                m_CallbackEnterDelegate.Invoke(a);
+                m_CallbackEnterDelegate.Invoke(rc);
                 return;
             }
-            return;
         }
-        public void CallbackAddress(int a)
+        public void CallbackAddress(int rc)
         {
             if (m_CallbackAddressDelegate != null)
             {
-                m_CallbackAddressDelegate.Invoke(a);
+                m_CallbackAddressDelegate.Invoke(rc);
                 return;
             }
-            return;
         }
-        public void CallbackLogin(int a)
+        public void CallbackLogin(int rc)
         {
             if (m_CallbackLoginDelegate != null)
             {
-                m_CallbackLoginDelegate.Invoke(a);
+                m_CallbackLoginDelegate.Invoke(rc);
                 return;
             }
-            return;
         }
         public void EventTerrainChanged()
         {
@@ -367,7 +335,6 @@ namespace WeldeRo
                 m_EventTerrainChangedDelegate.Invoke();
                 return;
             }
-            return;
         }
         public void EventConsoleMessage()
         {
@@ -376,7 +343,6 @@ namespace WeldeRo
                 m_EventConsoleMessageDelegate.Invoke();
                 return;
             }
-            return;
         }
         public void EventTerrainEnd()
         {
@@ -385,7 +351,6 @@ namespace WeldeRo
                 m_EventTerrainEndDelegate.Invoke();
                 return;
             }
-            return;
         }
         public void EventTerrainData()
         {
@@ -394,7 +359,6 @@ namespace WeldeRo
                 m_EventTerrainDataDelegate.Invoke();
                 return;
             }
-            return;
         }
         public void EventTerrainBegin()
         {
@@ -403,7 +367,6 @@ namespace WeldeRo
                 m_EventTerrainBeginDelegate.Invoke();
                 return;
             }
-            return;
         }
         public void EventAdminWorldDelete()
         {
@@ -412,7 +375,6 @@ namespace WeldeRo
                 m_EventAdminWorldDeleteDelegate.Invoke();
                 return;
             }
-            return;
         }
         public void EventAdminWorldInfo()
         {
@@ -421,7 +383,6 @@ namespace WeldeRo
                 m_EventAdminWorldInfoDelegate.Invoke();
                 return;
             }
-            return;
         }
         public void EventTeleport()
         {
@@ -430,7 +391,6 @@ namespace WeldeRo
                 m_EventTeleportDelegate.Invoke();
                 return;
             }
-            return;
         }
         public void EventURL()
         {
@@ -439,7 +399,6 @@ namespace WeldeRo
                 m_EventURLDelegate.Invoke();
                 return;
             }
-            return;
         }
         public void EventAvatarClick()
         {
@@ -448,7 +407,6 @@ namespace WeldeRo
                 m_EventAvatarClickDelegate.Invoke();
                 return;
             }
-            return;
         }
         public void EventObjectSelect()
         {
@@ -457,7 +415,6 @@ namespace WeldeRo
                 m_EventObjectSelectDelegate.Invoke();
                 return;
             }
-            return;
         }
         public void EventObjectClick()
         {
@@ -466,7 +423,6 @@ namespace WeldeRo
                 m_EventObjectClickDelegate.Invoke();
                 return;
             }
-            return;
         }
         public void EventJoin()
         {
@@ -475,7 +431,6 @@ namespace WeldeRo
                 m_EventJoinDelegate.Invoke();
                 return;
             }
-            return;
         }
         public void EventTelegram()
         {
@@ -484,7 +439,6 @@ namespace WeldeRo
                 m_EventTelegramDelegate.Invoke();
                 return;
             }
-            return;
         }
         public void EventContactState()
         {
@@ -493,7 +447,6 @@ namespace WeldeRo
                 m_EventContactStateDelegate.Invoke();
                 return;
             }
-            return;
         }
         public void EventSendFile()
         {
@@ -502,7 +455,6 @@ namespace WeldeRo
                 m_EventSendFileDelegate.Invoke();
                 return;
             }
-            return;
         }
         public void EventWorldDisconnect()
         {
@@ -511,7 +463,6 @@ namespace WeldeRo
                 m_EventWorldDisconnectDelegate.Invoke();
                 return;
             }
-            return;
         }
         public void EventWorldInfo()
         {
@@ -520,7 +471,6 @@ namespace WeldeRo
                 m_EventWorldInfoDelegate.Invoke();
                 return;
             }
-            return;
         }
         public void EventWorldAttributes()
         {
@@ -529,7 +479,6 @@ namespace WeldeRo
                 m_EventWorldAttributesDelegate.Invoke();
                 return;
             }
-            return;
         }
         public void EventUniverseAttributes()
         {
@@ -538,7 +487,6 @@ namespace WeldeRo
                 m_EventUniverseAttributesDelegate.Invoke();
                 return;
             }
-            return;
         }
         public void EventObjectDelete()
         {
@@ -547,7 +495,6 @@ namespace WeldeRo
                 m_EventObjectDeleteDelegate.Invoke();
                 return;
             }
-            return;
         }
         public void EventObjectAdd()
         {
@@ -556,7 +503,6 @@ namespace WeldeRo
                 m_EventObjectAddDelegate.Invoke();
                 return;
             }
-            return;
         }
         public void EventChat()
         {
@@ -565,7 +511,6 @@ namespace WeldeRo
                 m_EventChatDelegate.Invoke();
                 return;
             }
-            return;
         }
         public void EventCellEnd()
         {
@@ -574,7 +519,6 @@ namespace WeldeRo
                 m_EventCellEndDelegate.Invoke();
                 return;
             }
-            return;
         }
         public void EventCellObject()
         {
@@ -583,7 +527,6 @@ namespace WeldeRo
                 m_EventCellObjectDelegate.Invoke();
                 return;
             }
-            return;
         }
         public void EventCellBegin()
         {
@@ -592,7 +535,6 @@ namespace WeldeRo
                 m_EventCellBeginDelegate.Invoke();
                 return;
             }
-            return;
         }
         public void EventAvatarDelete()
         {
@@ -601,7 +543,6 @@ namespace WeldeRo
                 m_EventAvatarDeleteDelegate.Invoke();
                 return;
             }
-            return;
         }
         public void EventAvatarChange()
         {
@@ -610,7 +551,6 @@ namespace WeldeRo
                 m_EventAvatarChangeDelegate.Invoke();
                 return;
             }
-            return;
         }
         public void EventAvatarAdd()
         {
@@ -619,7 +559,6 @@ namespace WeldeRo
                 m_EventAvatarAddDelegate.Invoke();
                 return;
             }
-            return;
         }
         internal _IAwSdkEvents_SinkHelper()
         {
