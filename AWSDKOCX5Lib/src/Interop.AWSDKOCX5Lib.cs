@@ -4,7 +4,7 @@ namespace AWSDKOCX5Lib
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("6E720C68-D5EB-4BFE-A80E-D83177F78080"), InterfaceType((short) 2), ComImport, TypeLibType((short) 0x1090)]
+    [Guid("6E720C68-D5EB-4BFE-A80E-D83177F78080"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), ComImport, TypeLibType(0x1090)]
     public interface _DAwSdkOcx5
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]

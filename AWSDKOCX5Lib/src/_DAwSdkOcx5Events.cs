@@ -2,7 +2,7 @@ namespace AWSDKOCX5Lib {
 
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("6E720C69-D5EB-4BFE-A80E-D83177F78080")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface _DAwSdkOcx5Events {
 

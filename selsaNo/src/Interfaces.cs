@@ -4,7 +4,7 @@ namespace selsaNo
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("B9EE6853-3D55-11D3-9E4E-00A0CC3B378B"), InterfaceType((short) 2), TypeLibType(0x1090), ComImport]
+    [Guid("B9EE6853-3D55-11D3-9E4E-00A0CC3B378B"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(0x1090), ComImport]
     public interface __Chat
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(1)]
@@ -69,7 +69,7 @@ namespace selsaNo
     [ComVisible(false)]
     public delegate void __Chat_TerminatedEventHandler([In, Out, MarshalAs(UnmanagedType.BStr)] ref string Reason);
 
-    [ComEventInterface(typeof(__Chat), typeof(__Chat_EventProvider)), TypeLibType((short) 0x10), ComVisible(false)]
+    [ComEventInterface(typeof(__Chat), typeof(__Chat_EventProvider)), TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
     public interface __Chat_Event
     {
         event __Chat_ConnectedEventHandler Connected;
@@ -86,7 +86,7 @@ namespace selsaNo
         event __Chat_FileXFerRequestEventHandler FileXFerRequest;
     }
 
-    [Guid("B9EE6849-3D55-11D3-9E4E-00A0CC3B378B"), TypeLibType(0x1090), ComImport, InterfaceType((short) 2)]
+    [Guid("B9EE6849-3D55-11D3-9E4E-00A0CC3B378B"), TypeLibType(0x1090), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface __FileXFer
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(1)]
@@ -125,7 +125,7 @@ namespace selsaNo
     [ComVisible(false)]
     public delegate void __FileXFer_ErrorEncounteredEventHandler([In, Out] ref bool IsInternal, [In, Out] ref short ErrorCode, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string Description);
 
-    [InterfaceType((short) 2), ComImport, Guid("B9EE6846-3D55-11D3-9E4E-00A0CC3B378B"), TypeLibType(0x1090)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch), ComImport, Guid("B9EE6846-3D55-11D3-9E4E-00A0CC3B378B"), TypeLibType(0x1090)]
     public interface __HTTP
     {
         [DispId(1), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]

@@ -19,38 +19,38 @@ namespace selsaNo
         public __Chat_DisconnectedEventHandler m_DisconnectedDelegate;
         public __Chat_ConnectedEventHandler m_ConnectedDelegate;
         public int m_dwCookie;
-        public void FileXFerRequest(ref bool bCanceled, ref string fileName, ref short port)
+        public void FileXFerRequest(ref bool isGet, ref string fromUser, ref short filePort)
         {
             if (m_FileXFerRequestDelegate != null)
             {
-                m_FileXFerRequestDelegate(ref bCanceled, ref fileName, ref port);
+                m_FileXFerRequestDelegate(ref isGet, ref fromUser, ref filePort);
                 return;
             }
         }
 
-        public void QueryInfo(ref EnumInfoType infoType, ref string info)
+        public void QueryInfo(ref EnumInfoType infoType, ref string fromUser)
         {
             if (m_QueryInfoDelegate != null)
             {
-                m_QueryInfoDelegate(ref infoType, ref info);
+                m_QueryInfoDelegate(ref infoType, ref fromUser);
                 return;
             }
         }
 
-        public void MessageArrival(ref string message, ref string alias, ref string ip)
+        public void MessageArrival(ref string sender, ref string message, ref string messageType)
         {
             if (m_MessageArrivalDelegate != null)
             {
-                m_MessageArrivalDelegate(ref message, ref alias, ref ip);
+                m_MessageArrivalDelegate(ref sender, ref message, ref messageType);
                 return;
             }
         }
 
-        public void MessageEntered(ref string message, ref string ip)
+        public void MessageEntered(ref string message, ref string messageType)
         {
             if (m_MessageEnteredDelegate != null)
             {
-                m_MessageEnteredDelegate(ref message, ref ip);
+                m_MessageEnteredDelegate(ref message, ref messageType);
                 return;
             }
         }
@@ -64,20 +64,20 @@ namespace selsaNo
             }
         }
 
-        public void StateChanged(ref short value)
+        public void StateChanged(ref short state)
         {
             if (m_StateChangedDelegate != null)
             {
-                m_StateChangedDelegate(ref value);
+                m_StateChangedDelegate(ref state);
                 return;
             }
         }
 
-        public void ErrorEncountered(ref bool nonFatal, ref short returnCode, ref string description)
+        public void ErrorEncountered(ref bool isInternal, ref short errorCode, ref string description)
         {
             if (m_ErrorEncounteredDelegate != null)
             {
-                m_ErrorEncounteredDelegate(ref nonFatal, ref returnCode, ref description);
+                m_ErrorEncounteredDelegate(ref isInternal, ref errorCode, ref description);
                 return;
             }
         }
@@ -91,20 +91,20 @@ namespace selsaNo
             }
         }
 
-        public void ConnectionWaiting(string description)
+        public void ConnectionWaiting(string user)
         {
             if (m_ConnectionWaitingDelegate != null)
             {
-                m_ConnectionWaitingDelegate(description);
+                m_ConnectionWaitingDelegate(user);
                 return;
             }
         }
 
-        public void ConnectionRequest(int port)
+        public void ConnectionRequest(int requestID)
         {
             if (m_ConnectionRequestDelegate != null)
             {
-                m_ConnectionRequestDelegate(port);
+                m_ConnectionRequestDelegate(requestID);
                 return;
             }
         }
@@ -158,9 +158,9 @@ namespace selsaNo
         private void Init()
         {
             System.Runtime.InteropServices.UCOMIConnectionPoint tempConnectionPoint = null;
-            System.Guid tmp___gV_IID___selsaNo_Event = new System.Guid(new byte[] { 83, 104, 238, 185, 85, 61, 211, 17, 158, 78, 0, 160, 204, 59, 55, 139 });
+            System.Guid iid = typeof(__Chat).GUID;
 
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmp___gV_IID___selsaNo_Event, out tempConnectionPoint);
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out tempConnectionPoint);
             this.m_ConnectionPoint = tempConnectionPoint;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
@@ -202,7 +202,7 @@ namespace selsaNo
                     do
                     {
                         __Chat_SinkHelper tempSinkHelper = (__Chat_SinkHelper)this.m_aEventSinkHelpers[i];
-                        if ((null != tempSinkHelper.m_FileXFerRequestDelegate) && (tempSinkHelper.m_FileXFerRequestDelegate.Equals(oldDelegate) && true))
+                        if ((null != tempSinkHelper.m_FileXFerRequestDelegate) && (tempSinkHelper.m_FileXFerRequestDelegate.Equals(oldDelegate)))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -262,7 +262,7 @@ namespace selsaNo
                     do
                     {
                         __Chat_SinkHelper tempSinkHelper = (__Chat_SinkHelper)this.m_aEventSinkHelpers[i];
-                        if ((null != tempSinkHelper.m_QueryInfoDelegate) && (tempSinkHelper.m_QueryInfoDelegate.Equals(oldDelegate) && true))
+                        if ((null != tempSinkHelper.m_QueryInfoDelegate) && (tempSinkHelper.m_QueryInfoDelegate.Equals(oldDelegate)))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -322,7 +322,7 @@ namespace selsaNo
                     do
                     {
                         __Chat_SinkHelper tempSinkHelper = (__Chat_SinkHelper)this.m_aEventSinkHelpers[i];
-                        if ((null != tempSinkHelper.m_MessageArrivalDelegate) && (tempSinkHelper.m_MessageArrivalDelegate.Equals(oldDelegate) && true))
+                        if ((null != tempSinkHelper.m_MessageArrivalDelegate) && (tempSinkHelper.m_MessageArrivalDelegate.Equals(oldDelegate)))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -382,7 +382,7 @@ namespace selsaNo
                     do
                     {
                         __Chat_SinkHelper tempSinkHelper = (__Chat_SinkHelper)this.m_aEventSinkHelpers[i];
-                        if ((null != tempSinkHelper.m_MessageEnteredDelegate) && (tempSinkHelper.m_MessageEnteredDelegate.Equals(oldDelegate) && true))
+                        if ((null != tempSinkHelper.m_MessageEnteredDelegate) && (tempSinkHelper.m_MessageEnteredDelegate.Equals(oldDelegate)))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -442,7 +442,7 @@ namespace selsaNo
                     do
                     {
                         __Chat_SinkHelper tempSinkHelper = (__Chat_SinkHelper)this.m_aEventSinkHelpers[i];
-                        if ((null != tempSinkHelper.m_TerminatedDelegate) && (tempSinkHelper.m_TerminatedDelegate.Equals(oldDelegate) && true))
+                        if ((null != tempSinkHelper.m_TerminatedDelegate) && (tempSinkHelper.m_TerminatedDelegate.Equals(oldDelegate)))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -502,7 +502,7 @@ namespace selsaNo
                     do
                     {
                         __Chat_SinkHelper tempSinkHelper = (__Chat_SinkHelper)this.m_aEventSinkHelpers[i];
-                        if ((null != tempSinkHelper.m_StateChangedDelegate) && (tempSinkHelper.m_StateChangedDelegate.Equals(oldDelegate) && true))
+                        if ((null != tempSinkHelper.m_StateChangedDelegate) && (tempSinkHelper.m_StateChangedDelegate.Equals(oldDelegate)))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -562,7 +562,7 @@ namespace selsaNo
                     do
                     {
                         __Chat_SinkHelper tempSinkHelper = (__Chat_SinkHelper)this.m_aEventSinkHelpers[i];
-                        if ((null != tempSinkHelper.m_ErrorEncounteredDelegate) && (tempSinkHelper.m_ErrorEncounteredDelegate.Equals(oldDelegate) && true))
+                        if ((null != tempSinkHelper.m_ErrorEncounteredDelegate) && (tempSinkHelper.m_ErrorEncounteredDelegate.Equals(oldDelegate)))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -622,7 +622,7 @@ namespace selsaNo
                     do
                     {
                         __Chat_SinkHelper tempSinkHelper = (__Chat_SinkHelper)this.m_aEventSinkHelpers[i];
-                        if ((null != tempSinkHelper.m_SessionAcceptedDelegate) && (tempSinkHelper.m_SessionAcceptedDelegate.Equals(oldDelegate) && true))
+                        if ((null != tempSinkHelper.m_SessionAcceptedDelegate) && (tempSinkHelper.m_SessionAcceptedDelegate.Equals(oldDelegate)))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -682,7 +682,7 @@ namespace selsaNo
                     do
                     {
                         __Chat_SinkHelper tempSinkHelper = (__Chat_SinkHelper)this.m_aEventSinkHelpers[i];
-                        if ((null != tempSinkHelper.m_ConnectionWaitingDelegate) && (tempSinkHelper.m_ConnectionWaitingDelegate.Equals(oldDelegate) && true))
+                        if ((null != tempSinkHelper.m_ConnectionWaitingDelegate) && (tempSinkHelper.m_ConnectionWaitingDelegate.Equals(oldDelegate)))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -742,7 +742,7 @@ namespace selsaNo
                     do
                     {
                         __Chat_SinkHelper tempSinkHelper = (__Chat_SinkHelper)this.m_aEventSinkHelpers[i];
-                        if ((null != tempSinkHelper.m_ConnectionRequestDelegate) && (tempSinkHelper.m_ConnectionRequestDelegate.Equals(oldDelegate) && true))
+                        if ((null != tempSinkHelper.m_ConnectionRequestDelegate) && (tempSinkHelper.m_ConnectionRequestDelegate.Equals(oldDelegate)))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -802,7 +802,7 @@ namespace selsaNo
                     do
                     {
                         __Chat_SinkHelper tempSinkHelper = (__Chat_SinkHelper)this.m_aEventSinkHelpers[i];
-                        if ((null != tempSinkHelper.m_DisconnectedDelegate) && (tempSinkHelper.m_DisconnectedDelegate.Equals(oldDelegate) && true))
+                        if ((null != tempSinkHelper.m_DisconnectedDelegate) && (tempSinkHelper.m_DisconnectedDelegate.Equals(oldDelegate)))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -862,7 +862,7 @@ namespace selsaNo
                     do
                     {
                         __Chat_SinkHelper tempSinkHelper = (__Chat_SinkHelper)this.m_aEventSinkHelpers[i];
-                        if ((null != tempSinkHelper.m_ConnectedDelegate) && (tempSinkHelper.m_ConnectedDelegate.Equals(oldDelegate) && true))
+                        if ((null != tempSinkHelper.m_ConnectedDelegate) && (tempSinkHelper.m_ConnectedDelegate.Equals(oldDelegate)))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -916,11 +916,11 @@ namespace selsaNo
             }
         }
 
-        public void StateChanged(ref short value)
+        public void StateChanged(ref short state)
         {
             if (m_StateChangedDelegate != null)
             {
-                m_StateChangedDelegate(ref value);
+                m_StateChangedDelegate(ref state);
                 return;
             }
         }
@@ -943,11 +943,11 @@ namespace selsaNo
             }
         }
 
-        public void ErrorEncountered(ref bool nonFatal, ref short returnCode, ref string description)
+        public void ErrorEncountered(ref bool isInternal, ref short errorCode, ref string description)
         {
             if (m_ErrorEncounteredDelegate != null)
             {
-                m_ErrorEncounteredDelegate(ref nonFatal, ref returnCode, ref description);
+                m_ErrorEncounteredDelegate(ref isInternal, ref errorCode, ref description);
                 return;
             }
         }
