@@ -211,7 +211,7 @@ namespace AxMSComctlLib
 			get
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("MouseIcon", AxHost.ActiveXInvokeKind.PropertyGet);
-				return (Image)GetPictureFromIPicture(ocx.MouseIcon);
+				return GetPictureFromIPicture(ocx.MouseIcon);
 			}
 
 			set
@@ -496,7 +496,7 @@ namespace AxMSComctlLib
 			get
 			{
 				if (ocx != null && PropsValid())
-					return (Font)GetFontFromIFont(ocx.Font);
+					return GetFontFromIFont(ocx.Font);
 				else
 					return base.Font;
 			}			
@@ -682,7 +682,7 @@ namespace AxMSComctlLib
 			get
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("Picture", AxHost.ActiveXInvokeKind.PropertyGet);
-				return (Image)GetPictureFromIPicture(ocx.Picture);
+				return GetPictureFromIPicture(ocx.Picture);
 			}
 
 			set
@@ -1144,9 +1144,8 @@ namespace AxMSComctlLib
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("FindItem", AxHost.ActiveXInvokeKind.MethodInvoke);
 
-			Object[] objs = new Object[] { sz, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value };
-			MSComctlLib.ListItem retVal = (MSComctlLib.ListItem)typeof(MSComctlLib.IListView).GetMethod("FindItem").Invoke(ocx, objs);
-			return retVal;
+			Object[] args = new Object[] { sz, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value };
+			return (MSComctlLib.ListItem)typeof(MSComctlLib.IListView).GetMethod("FindItem").Invoke(ocx, args);
 		} 
 		/// <summary>
 		/// Searches for an item whose Text property matches the following values:

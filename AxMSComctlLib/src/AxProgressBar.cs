@@ -125,7 +125,7 @@ namespace AxMSComctlLib
                 {
                     throw new AxHost.InvalidActiveXStateException("MouseIcon", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return ((Image)(AxHost.GetPictureFromIPicture(ocx.MouseIcon)));
+                return AxHost.GetPictureFromIPicture(ocx.MouseIcon);
             }
             set
             {
@@ -519,7 +519,7 @@ namespace AxMSComctlLib
                 eventMulticaster = new AxProgressBarEventMulticaster(this);
                 cookie = new AxHost.ConnectionPointCookie(ocx, eventMulticaster, typeof(MSComctlLib.IProgressBarEvents));
             }
-            catch (Exception ex)
+            catch (Exception)
             {
             }
         }
@@ -534,7 +534,7 @@ namespace AxMSComctlLib
                 // detach the ConnectionPointCookie
                 cookie.Disconnect();
             }
-            catch (Exception ex)
+            catch (Exception)
             {
             }
         }
@@ -549,7 +549,7 @@ namespace AxMSComctlLib
             {
                 this.ocx = ((MSComctlLib.IProgressBar)(this.GetOcx()));
             }
-            catch (Exception ex)
+            catch (Exception)
             {
             }
         }

@@ -318,7 +318,7 @@ namespace AxMSComctlLib{
         {
           throw new AxHost.InvalidActiveXStateException("MouseIcon", AxHost.ActiveXInvokeKind.PropertyGet);
         }
-        return ((System.Drawing.Image)(AxHost.GetPictureFromIPicture(this.ocx.MouseIcon)));
+        return AxHost.GetPictureFromIPicture(this.ocx.MouseIcon);
       }
       [DispId(12)]
       [param: ComAliasName("stdole.IPictureDisp")]

@@ -432,214 +432,214 @@ namespace AxMSComctlLib
 				ocx.TextAlignment = value;
 			}
 		}
-		private IToolbarEvents_ButtonDropDownEventHandler IToolbarEvents_ButtonDropDownEvent;
+		private IToolbarEvents_ButtonDropDownEventHandler ButtonDropDownEvent;
 	    public event IToolbarEvents_ButtonDropDownEventHandler ButtonDropDown
 	    {
 	        [MethodImpl(MethodImplOptions.Synchronized)]
 	        add
 	        {
-	            IToolbarEvents_ButtonDropDownEvent = (IToolbarEvents_ButtonDropDownEventHandler)Delegate.Combine(IToolbarEvents_ButtonDropDownEvent, value);
+	            ButtonDropDownEvent = (IToolbarEvents_ButtonDropDownEventHandler)Delegate.Combine(ButtonDropDownEvent, value);
 	        }
 	        [MethodImpl(MethodImplOptions.Synchronized)]
 	        remove
 	        {
-	            IToolbarEvents_ButtonDropDownEvent = (IToolbarEvents_ButtonDropDownEventHandler)Delegate.Remove(IToolbarEvents_ButtonDropDownEvent, value);
+	            ButtonDropDownEvent = (IToolbarEvents_ButtonDropDownEventHandler)Delegate.Remove(ButtonDropDownEvent, value);
 	        }
 	    }
-	private IToolbarEvents_ButtonMenuClickEventHandler IToolbarEvents_ButtonMenuClickEvent;
+	private IToolbarEvents_ButtonMenuClickEventHandler ButtonMenuClickEvent;
 	    public event IToolbarEvents_ButtonMenuClickEventHandler ButtonMenuClick
 	    {
 	        [MethodImpl(MethodImplOptions.Synchronized)]
 	        add
 	        {
-	            IToolbarEvents_ButtonMenuClickEvent = (IToolbarEvents_ButtonMenuClickEventHandler)Delegate.Combine(IToolbarEvents_ButtonMenuClickEvent, value);
+	            ButtonMenuClickEvent = (IToolbarEvents_ButtonMenuClickEventHandler)Delegate.Combine(ButtonMenuClickEvent, value);
 	        }
 	        [MethodImpl(MethodImplOptions.Synchronized)]
 	        remove
 	        {
-	            IToolbarEvents_ButtonMenuClickEvent = (IToolbarEvents_ButtonMenuClickEventHandler)Delegate.Remove(IToolbarEvents_ButtonMenuClickEvent, value);
+	            ButtonMenuClickEvent = (IToolbarEvents_ButtonMenuClickEventHandler)Delegate.Remove(ButtonMenuClickEvent, value);
 	        }
 	    }
-	private IToolbarEvents_OLEDragDropEventHandler IToolbarEvents_OLEDragDropEvent;
+	private IToolbarEvents_OLEDragDropEventHandler OLEDragDropEvent;
 	    public event IToolbarEvents_OLEDragDropEventHandler OLEDragDrop
 	    {
 	        [MethodImpl(MethodImplOptions.Synchronized)]
 	        add
 	        {
-	            IToolbarEvents_OLEDragDropEvent = (IToolbarEvents_OLEDragDropEventHandler)Delegate.Combine(IToolbarEvents_OLEDragDropEvent, value);
+	            OLEDragDropEvent = (IToolbarEvents_OLEDragDropEventHandler)Delegate.Combine(OLEDragDropEvent, value);
 	        }
 	        [MethodImpl(MethodImplOptions.Synchronized)]
 	        remove
 	        {
-	            IToolbarEvents_OLEDragDropEvent = (IToolbarEvents_OLEDragDropEventHandler)Delegate.Remove(IToolbarEvents_OLEDragDropEvent, value);
+	            OLEDragDropEvent = (IToolbarEvents_OLEDragDropEventHandler)Delegate.Remove(OLEDragDropEvent, value);
 	        }
 	    }
-	private IToolbarEvents_OLEDragOverEventHandler IToolbarEvents_OLEDragOverEvent;
+	private IToolbarEvents_OLEDragOverEventHandler OLEDragOverEvent;
 	    public event IToolbarEvents_OLEDragOverEventHandler OLEDragOver
 	    {
 	        [MethodImpl(MethodImplOptions.Synchronized)]
 	        add
 	        {
-	            IToolbarEvents_OLEDragOverEvent = (IToolbarEvents_OLEDragOverEventHandler)Delegate.Combine(IToolbarEvents_OLEDragOverEvent, value);
+	            OLEDragOverEvent = (IToolbarEvents_OLEDragOverEventHandler)Delegate.Combine(OLEDragOverEvent, value);
 	        }
 	        [MethodImpl(MethodImplOptions.Synchronized)]
 	        remove
 	        {
-	            IToolbarEvents_OLEDragOverEvent = (IToolbarEvents_OLEDragOverEventHandler)Delegate.Remove(IToolbarEvents_OLEDragOverEvent, value);
+	            OLEDragOverEvent = (IToolbarEvents_OLEDragOverEventHandler)Delegate.Remove(OLEDragOverEvent, value);
 	        }
 	    }
-	private IToolbarEvents_OLECompleteDragEventHandler IToolbarEvents_OLECompleteDragEvent;
+	private IToolbarEvents_OLECompleteDragEventHandler OLECompleteDragEvent;
 	    public event IToolbarEvents_OLECompleteDragEventHandler OLECompleteDrag
 	    {
 	        [MethodImpl(MethodImplOptions.Synchronized)]
 	        add
 	        {
-	            IToolbarEvents_OLECompleteDragEvent = (IToolbarEvents_OLECompleteDragEventHandler)Delegate.Combine(IToolbarEvents_OLECompleteDragEvent, value);
+	            OLECompleteDragEvent = (IToolbarEvents_OLECompleteDragEventHandler)Delegate.Combine(OLECompleteDragEvent, value);
 	        }
 	        [MethodImpl(MethodImplOptions.Synchronized)]
 	        remove
 	        {
-	            IToolbarEvents_OLECompleteDragEvent = (IToolbarEvents_OLECompleteDragEventHandler)Delegate.Remove(IToolbarEvents_OLECompleteDragEvent, value);
+	            OLECompleteDragEvent = (IToolbarEvents_OLECompleteDragEventHandler)Delegate.Remove(OLECompleteDragEvent, value);
 	        }
 	    }
-	private IToolbarEvents_OLESetDataEventHandler IToolbarEvents_OLESetDataEvent;
+	private IToolbarEvents_OLESetDataEventHandler OLESetDataEvent;
 	    public event IToolbarEvents_OLESetDataEventHandler OLESetData
 	    {
 	        [MethodImpl(MethodImplOptions.Synchronized)]
 	        add
 	        {
-	            IToolbarEvents_OLESetDataEvent = (IToolbarEvents_OLESetDataEventHandler)Delegate.Combine(IToolbarEvents_OLESetDataEvent, value);
+	            OLESetDataEvent = (IToolbarEvents_OLESetDataEventHandler)Delegate.Combine(OLESetDataEvent, value);
 	        }
 	        [MethodImpl(MethodImplOptions.Synchronized)]
 	        remove
 	        {
-	            IToolbarEvents_OLESetDataEvent = (IToolbarEvents_OLESetDataEventHandler)Delegate.Remove(IToolbarEvents_OLESetDataEvent, value);
+	            OLESetDataEvent = (IToolbarEvents_OLESetDataEventHandler)Delegate.Remove(OLESetDataEvent, value);
 	        }
 	    }
-	private IToolbarEvents_OLEGiveFeedbackEventHandler IToolbarEvents_OLEGiveFeedbackEvent;
+	private IToolbarEvents_OLEGiveFeedbackEventHandler OLEGiveFeedbackEvent;
 	    public event IToolbarEvents_OLEGiveFeedbackEventHandler OLEGiveFeedback
 	    {
 	        [MethodImpl(MethodImplOptions.Synchronized)]
 	        add
 	        {
-	            IToolbarEvents_OLEGiveFeedbackEvent = (IToolbarEvents_OLEGiveFeedbackEventHandler)Delegate.Combine(IToolbarEvents_OLEGiveFeedbackEvent, value);
+	            OLEGiveFeedbackEvent = (IToolbarEvents_OLEGiveFeedbackEventHandler)Delegate.Combine(OLEGiveFeedbackEvent, value);
 	        }
 	        [MethodImpl(MethodImplOptions.Synchronized)]
 	        remove
 	        {
-	            IToolbarEvents_OLEGiveFeedbackEvent = (IToolbarEvents_OLEGiveFeedbackEventHandler)Delegate.Remove(IToolbarEvents_OLEGiveFeedbackEvent, value);
+	            OLEGiveFeedbackEvent = (IToolbarEvents_OLEGiveFeedbackEventHandler)Delegate.Remove(OLEGiveFeedbackEvent, value);
 	        }
 	    }
-	private IToolbarEvents_OLEStartDragEventHandler IToolbarEvents_OLEStartDragEvent;
+	private IToolbarEvents_OLEStartDragEventHandler OLEStartDragEvent;
 	    public event IToolbarEvents_OLEStartDragEventHandler OLEStartDrag
 	    {
 	        [MethodImpl(MethodImplOptions.Synchronized)]
 	        add
 	        {
-	            IToolbarEvents_OLEStartDragEvent = (IToolbarEvents_OLEStartDragEventHandler)Delegate.Combine(IToolbarEvents_OLEStartDragEvent, value);
+	            OLEStartDragEvent = (IToolbarEvents_OLEStartDragEventHandler)Delegate.Combine(OLEStartDragEvent, value);
 	        }
 	        [MethodImpl(MethodImplOptions.Synchronized)]
 	        remove
 	        {
-	            IToolbarEvents_OLEStartDragEvent = (IToolbarEvents_OLEStartDragEventHandler)Delegate.Remove(IToolbarEvents_OLEStartDragEvent, value);
+	            OLEStartDragEvent = (IToolbarEvents_OLEStartDragEventHandler)Delegate.Remove(OLEStartDragEvent, value);
 	        }
 	    }
-	private EventHandler EventHandlerEvent;
+	private EventHandler DblClickEvent;
 	    public event EventHandler DblClick
 	    {
 	        [MethodImpl(MethodImplOptions.Synchronized)]
 	        add
 	        {
-	            EventHandlerEvent = (EventHandler)Delegate.Combine(EventHandlerEvent, value);
+	            DblClickEvent = (EventHandler)Delegate.Combine(DblClickEvent, value);
 	        }
 	        [MethodImpl(MethodImplOptions.Synchronized)]
 	        remove
 	        {
-	            EventHandlerEvent = (EventHandler)Delegate.Remove(EventHandlerEvent, value);
+	            DblClickEvent = (EventHandler)Delegate.Remove(DblClickEvent, value);
 	        }
 	    }
-	private IToolbarEvents_MouseUpEventHandler IToolbarEvents_MouseUpEvent;
+	private IToolbarEvents_MouseUpEventHandler MouseUpEventEvent;
 	    public event IToolbarEvents_MouseUpEventHandler MouseUpEvent
 	    {
 	        [MethodImpl(MethodImplOptions.Synchronized)]
 	        add
 	        {
-	            IToolbarEvents_MouseUpEvent = (IToolbarEvents_MouseUpEventHandler)Delegate.Combine(IToolbarEvents_MouseUpEvent, value);
+	            MouseUpEventEvent = (IToolbarEvents_MouseUpEventHandler)Delegate.Combine(MouseUpEventEvent, value);
 	        }
 	        [MethodImpl(MethodImplOptions.Synchronized)]
 	        remove
 	        {
-	            IToolbarEvents_MouseUpEvent = (IToolbarEvents_MouseUpEventHandler)Delegate.Remove(IToolbarEvents_MouseUpEvent, value);
+	            MouseUpEventEvent = (IToolbarEvents_MouseUpEventHandler)Delegate.Remove(MouseUpEventEvent, value);
 	        }
 	    }
-	private IToolbarEvents_MouseMoveEventHandler IToolbarEvents_MouseMoveEvent;
+	private IToolbarEvents_MouseMoveEventHandler MouseMoveEventEvent;
 	    public event IToolbarEvents_MouseMoveEventHandler MouseMoveEvent
 	    {
 	        [MethodImpl(MethodImplOptions.Synchronized)]
 	        add
 	        {
-	            IToolbarEvents_MouseMoveEvent = (IToolbarEvents_MouseMoveEventHandler)Delegate.Combine(IToolbarEvents_MouseMoveEvent, value);
+	            MouseMoveEventEvent = (IToolbarEvents_MouseMoveEventHandler)Delegate.Combine(MouseMoveEventEvent, value);
 	        }
 	        [MethodImpl(MethodImplOptions.Synchronized)]
 	        remove
 	        {
-	            IToolbarEvents_MouseMoveEvent = (IToolbarEvents_MouseMoveEventHandler)Delegate.Remove(IToolbarEvents_MouseMoveEvent, value);
+	            MouseMoveEventEvent = (IToolbarEvents_MouseMoveEventHandler)Delegate.Remove(MouseMoveEventEvent, value);
 	        }
 	    }
-	private IToolbarEvents_MouseDownEventHandler IToolbarEvents_MouseDownEvent;
+	private IToolbarEvents_MouseDownEventHandler MouseDownEventEvent;
 	    public event IToolbarEvents_MouseDownEventHandler MouseDownEvent
 	    {
 	        [MethodImpl(MethodImplOptions.Synchronized)]
 	        add
 	        {
-	            IToolbarEvents_MouseDownEvent = (IToolbarEvents_MouseDownEventHandler)Delegate.Combine(IToolbarEvents_MouseDownEvent, value);
+	            MouseDownEventEvent = (IToolbarEvents_MouseDownEventHandler)Delegate.Combine(MouseDownEventEvent, value);
 	        }
 	        [MethodImpl(MethodImplOptions.Synchronized)]
 	        remove
 	        {
-	            IToolbarEvents_MouseDownEvent = (IToolbarEvents_MouseDownEventHandler)Delegate.Remove(IToolbarEvents_MouseDownEvent, value);
+	            MouseDownEventEvent = (IToolbarEvents_MouseDownEventHandler)Delegate.Remove(MouseDownEventEvent, value);
 	        }
 	    }
-	private EventHandler EventHandlerClickEvent;
+	private EventHandler ClickEventEvent;
 	    public event EventHandler ClickEvent
 	    {
 	        [MethodImpl(MethodImplOptions.Synchronized)]
 	        add
 	        {
-	            EventHandlerClickEvent = (EventHandler)Delegate.Combine(EventHandlerClickEvent, value);
+	            ClickEventEvent = (EventHandler)Delegate.Combine(ClickEventEvent, value);
 	        }
 	        [MethodImpl(MethodImplOptions.Synchronized)]
 	        remove
 	        {
-	            EventHandlerClickEvent = (EventHandler)Delegate.Remove(EventHandlerClickEvent, value);
+	            ClickEventEvent = (EventHandler)Delegate.Remove(ClickEventEvent, value);
 	        }
 	    }
-	private EventHandler EventHandlerChange;
+	private EventHandler ChangeEvent;
 	    public event EventHandler Change
 	    {
 	        [MethodImpl(MethodImplOptions.Synchronized)]
 	        add
 	        {
-	            EventHandlerChange = (EventHandler)Delegate.Combine(EventHandlerChange, value);
+	            ChangeEvent = (EventHandler)Delegate.Combine(ChangeEvent, value);
 	        }
 	        [MethodImpl(MethodImplOptions.Synchronized)]
 	        remove
 	        {
-	            EventHandlerChange = (EventHandler)Delegate.Remove(EventHandlerChange, value);
+	            ChangeEvent = (EventHandler)Delegate.Remove(ChangeEvent, value);
 	        }
 	    }
-	private IToolbarEvents_ButtonClickEventHandler IToolbarEvents_ButtonClickEvent;
+	private IToolbarEvents_ButtonClickEventHandler ButtonClickEvent;
 	    public event IToolbarEvents_ButtonClickEventHandler ButtonClick
 	    {
 	        [MethodImpl(MethodImplOptions.Synchronized)]
 	        add
 	        {
-	            IToolbarEvents_ButtonClickEvent = (IToolbarEvents_ButtonClickEventHandler)Delegate.Combine(IToolbarEvents_ButtonClickEvent, value);
+	            ButtonClickEvent = (IToolbarEvents_ButtonClickEventHandler)Delegate.Combine(ButtonClickEvent, value);
 	        }
 	        [MethodImpl(MethodImplOptions.Synchronized)]
 	        remove
 	        {
-	            IToolbarEvents_ButtonClickEvent = (IToolbarEvents_ButtonClickEventHandler)Delegate.Remove(IToolbarEvents_ButtonClickEvent, value);
+	            ButtonClickEvent = (IToolbarEvents_ButtonClickEventHandler)Delegate.Remove(ButtonClickEvent, value);
 	        }
 	    }
 
@@ -742,121 +742,121 @@ namespace AxMSComctlLib
 		
 		internal void RaiseOnButtonDropDown(object sender, IToolbarEvents_ButtonDropDownEvent e)
 		{
-			if (IToolbarEvents_ButtonDropDownEvent != null)
+			if (ButtonDropDownEvent != null)
 			{
-				IToolbarEvents_ButtonDropDownEvent(sender, e);
+				ButtonDropDownEvent(sender, e);
 			}
 		}
 		
 		internal void RaiseOnButtonMenuClick(object sender, IToolbarEvents_ButtonMenuClickEvent e)
 		{
-			if (IToolbarEvents_ButtonMenuClickEvent != null)
+			if (ButtonMenuClickEvent != null)
 			{
-				IToolbarEvents_ButtonMenuClickEvent(sender, e);
+				ButtonMenuClickEvent(sender, e);
 			}
 		}
 		
 		internal void RaiseOnOLEDragDrop(object sender, IToolbarEvents_OLEDragDropEvent e)
 		{
-			if (IToolbarEvents_OLEDragDropEvent != null)
+			if (OLEDragDropEvent != null)
 			{
-				IToolbarEvents_OLEDragDropEvent(sender, e);
+				OLEDragDropEvent(sender, e);
 			}
 		}
 		
 		internal void RaiseOnOLEDragOver(object sender, IToolbarEvents_OLEDragOverEvent e)
 		{
-			if (IToolbarEvents_OLEDragOverEvent != null)
+			if (OLEDragOverEvent != null)
 			{
-				IToolbarEvents_OLEDragOverEvent(sender, e);
+				OLEDragOverEvent(sender, e);
 			}
 		}
 		
 		internal void RaiseOnOLECompleteDrag(object sender, IToolbarEvents_OLECompleteDragEvent e)
 		{
-			if (IToolbarEvents_OLECompleteDragEvent != null)
+			if (OLECompleteDragEvent != null)
 			{
-				IToolbarEvents_OLECompleteDragEvent(sender, e);
+				OLECompleteDragEvent(sender, e);
 			}
 		}
 		
 		internal void RaiseOnOLESetData(object sender, IToolbarEvents_OLESetDataEvent e)
 		{
-			if (IToolbarEvents_OLESetDataEvent != null)
+			if (OLESetDataEvent != null)
 			{
-				IToolbarEvents_OLESetDataEvent(sender, e);
+				OLESetDataEvent(sender, e);
 			}
 		}
 		
 		internal void RaiseOnOLEGiveFeedback(object sender, IToolbarEvents_OLEGiveFeedbackEvent e)
 		{
-			if (IToolbarEvents_OLEGiveFeedbackEvent != null)
+			if (OLEGiveFeedbackEvent != null)
 			{
-				IToolbarEvents_OLEGiveFeedbackEvent(sender, e);
+				OLEGiveFeedbackEvent(sender, e);
 			}
 		}
 		
 		internal void RaiseOnOLEStartDrag(object sender, IToolbarEvents_OLEStartDragEvent e)
 		{
-			if (IToolbarEvents_OLEStartDragEvent != null)
+			if (OLEStartDragEvent != null)
 			{
-				IToolbarEvents_OLEStartDragEvent(sender, e);
+				OLEStartDragEvent(sender, e);
 			}
 		}
 		
 		internal void RaiseOnDblClick(object sender, System.EventArgs e)
 		{
-			if (EventHandlerEvent != null)
+			if (DblClickEvent != null)
 			{
-				EventHandlerEvent(sender, e);
+				DblClickEvent(sender, e);
 			}
 		}
 		
 		internal void RaiseOnMouseUpEvent(object sender, IToolbarEvents_MouseUpEvent e)
 		{
-			if (IToolbarEvents_MouseUpEvent != null)
+			if (MouseUpEventEvent != null)
 			{
-				IToolbarEvents_MouseUpEvent(sender, e);
+				MouseUpEventEvent(sender, e);
 			}
 		}
 		
 		internal void RaiseOnMouseMoveEvent(object sender, IToolbarEvents_MouseMoveEvent e)
 		{
-			if (IToolbarEvents_MouseMoveEvent != null)
+			if (MouseMoveEventEvent != null)
 			{
-				IToolbarEvents_MouseMoveEvent(sender, e);
+				MouseMoveEventEvent(sender, e);
 			}
 		}
 		
 		internal void RaiseOnMouseDownEvent(object sender, IToolbarEvents_MouseDownEvent e)
 		{
-			if (IToolbarEvents_MouseDownEvent != null)
+			if (MouseDownEventEvent != null)
 			{
-				IToolbarEvents_MouseDownEvent(sender, e);
+				MouseDownEventEvent(sender, e);
 			}
 		}
 		
 		internal void RaiseOnClickEvent(object sender, System.EventArgs e)
 		{
-			if (EventHandlerClickEvent != null)
+			if (ClickEventEvent != null)
 			{
-				EventHandlerClickEvent(sender, e);
+				ClickEventEvent(sender, e);
 			}
 		}
 		
 		internal void RaiseOnChange(object sender, System.EventArgs e)
 		{
-			if (EventHandlerChange != null)
+			if (ChangeEvent != null)
 			{
-				EventHandlerChange(sender, e);
+				ChangeEvent(sender, e);
 			}
 		}
 		
 		internal void RaiseOnButtonClick(object sender, IToolbarEvents_ButtonClickEvent e)
 		{
-			if (IToolbarEvents_ButtonClickEvent != null)
+			if (ButtonClickEvent != null)
 			{
-				IToolbarEvents_ButtonClickEvent(sender, e);
+				ButtonClickEvent(sender, e);
 			}
 		}
 	}
