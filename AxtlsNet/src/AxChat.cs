@@ -27,7 +27,7 @@ namespace AxtlsNet {
         }
         
         [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-        [DispId(((int)(1745027079)))]
+        [DispId(1745027079)]
         public virtual short LocalPort {
             get {
                 if ((this.ocx == null)) {
@@ -44,7 +44,7 @@ namespace AxtlsNet {
         }
         
         [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-        [DispId(((int)(1745027078)))]
+        [DispId(1745027078)]
         public virtual string LocalUser {
             get {
                 if ((this.ocx == null)) {
@@ -60,7 +60,7 @@ namespace AxtlsNet {
             }
         }
         
-        [DispId(((int)(1745027077)))]
+        [DispId(1745027077)]
         [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public virtual string RemoteHost {
             get {
@@ -78,7 +78,7 @@ namespace AxtlsNet {
         }
         
         [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-        [DispId(((int)(1745027076)))]
+        [DispId(1745027076)]
         public virtual short RemotePort {
             get {
                 if ((this.ocx == null)) {
@@ -95,7 +95,7 @@ namespace AxtlsNet {
         }
         
         [System.ComponentModel.Browsable(false)]
-        [DispId(((int)(1745027075)))]
+        [DispId(1745027075)]
         [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public virtual short SetConnectTimeOut {
             set {
@@ -107,7 +107,7 @@ namespace AxtlsNet {
         }
         
         [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-        [DispId(((int)(1745027074)))]
+        [DispId(1745027074)]
         public virtual bool IsConnected {
             get {
                 if ((this.ocx == null)) {
@@ -117,7 +117,7 @@ namespace AxtlsNet {
             }
         }
         
-        [DispId(((int)(1745027073)))]
+        [DispId(1745027073)]
         [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public virtual bool IsReady {
             get {
@@ -128,7 +128,7 @@ namespace AxtlsNet {
             }
         }
         
-        [DispId(((int)(1745027072)))]
+        [DispId(1745027072)]
         [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public virtual short SessionID {
             get {
@@ -273,8 +273,7 @@ namespace AxtlsNet {
             object[] varParameters = paramsArray;
             Type targ = typeof(selsaNo._Chat);
             System.Reflection.MethodInfo invokee = targ.GetMethod("StartHost");
-            short retVal = ((short)(invokee.Invoke(this.ocx, varParameters)));
-            return retVal;
+            return ((short)(invokee.Invoke(this.ocx, varParameters)));
         }
         
         public virtual short StartHost(ref short localPort, ref string localUser) {

@@ -361,8 +361,7 @@ namespace AxtlsNet
 			object [] acParams = new object [] { Type.Missing};
 			Type T = typeof(selsaNo._FileXFer);
 			MethodInfo m = T.GetMethod("get_DataPacket");
-			System.String ret = (System.String) m.Invoke(ocx, acParams);
-			return ret;
+			return (System.String) m.Invoke(ocx, acParams);
 		}
 		
 		public virtual System.String get_DataPacket(ref System.Int16 iIndex)

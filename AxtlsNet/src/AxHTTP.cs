@@ -221,8 +221,7 @@ namespace AxtlsNet
                     System.Reflection.Missing.Value};
             System.Type t = typeof(selsaNo._HTTP);
             System.Reflection.MethodInfo m = t.GetMethod("get_HtmlData");
-            string _result = ((string)(m.Invoke(this.ocx, paramaters)));
-            return _result;
+            return ((string)(m.Invoke(this.ocx, paramaters)));
         }
         
         public virtual string get_HtmlData(ref short iIndex)
